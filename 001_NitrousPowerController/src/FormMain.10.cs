@@ -5,9 +5,9 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using UsbLibrary;
-using JalbevelCrc;
-using JalbevelSetupData;
-using JalbevelDataLog;
+using Jalbevel_Crc;
+using Jalbevel_Setup_Data;
+using Jalbevel_Data_Log;
 
 namespace NitrousPowerController
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using UsbLibrary;
-using JalbevelSetupData;
+using Jalbevel_Setup_Data;
 using DataChartControl;
 using System.Drawing.Printing;
 using NitrousGraphControl;

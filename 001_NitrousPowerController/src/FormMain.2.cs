@@ -36,11 +36,11 @@ namespace NitrousPowerController
 
         void usbDeviceAccess_OnOperatingModeArrived(object o, ObveLia.OperatingModeArgs args)
         {
-            if (args.OperatingMode == UsbMode.user) 
+            if (args.OperatingMode == UsbMode.RunMode) 
             {
                 usbDeviceAccess.GetVersion();
             }
-            else if (args.OperatingMode == UsbMode.update)
+            else if (args.OperatingMode == UsbMode.UpdateMode)
             {
                 string message;
                 message = "Controller is update mode if you entered this mode unintendedly there will be a backup Firmware Image file in the My Documents\\Nitrous Power Controller\\Firmware Updates directory. If you are loading an updated firmware image file choose the new file when prompted to do so.\r\n\r\nDo NOT power down the controller or unplug the USB cable during this process.";
@@ -48,7 +48,7 @@ namespace NitrousPowerController
 
                 usbDeviceAccess.UpdateFirmware(FIRMWARE_IMAGE_ID, FIRMWARE_START_ADDRESS, FIRMWARE_END_ADDRESS, pathFirmwareUpdates, "npi");
             }
-            else if (args.OperatingMode == UsbMode.checksum)
+            else if (args.OperatingMode == UsbMode.CrcErrorMode)
             {
                 string message;
                 message = "Checksum Error - The controller has an error with the Setup Data checksum!\r\n\r\nThis is a critical error and a valid Setup MUST be uploded to the controller, This can occur if power is lost while a setup is being uploded to the controller or the USB cable became unplugged while writing setup data to the controller.\r\n\r\nThe controller will NOT function until the corrupted setup is replaced by uploading a new setup!";
@@ -198,7 +198,7 @@ namespace NitrousPowerController
                 this.tabControlStage1.SelectedIndex = 1;
                 this.tabControlStage2.SelectedIndex = 1;
 
-                this.usbDeviceAccess = new ObveLia(this.usb,
+                this.usbDeviceAccess = new ObveLia.ObveLia(this.usb,
                                              this.setupData,
                                              this.dataLog,
                                              IMAGE_VERSION_ADDRESS,

@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using ObveLia;
-using JalbevelCrc;
+using Jalbevel_Crc;
 
 namespace NitrousPowerController
 {

@@ -14,10 +14,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Jalbevel.Data;
-using Jalbevel.DataLog;
-using Jalbevel.Crc;
-using Jalbevel.UsbDeviceAccess;
+using Jalbevel_Setup_Data;
+using Jalbevel_Data_Log;
+using Jalbevel_Crc;
+using ObveLia;
 
 
 namespace NitrousPowerController

@@ -9,7 +9,7 @@
  */
 using System;
 using System.Windows.Forms;
-using Prilevia;
+using ObveLia;
 namespace NitrousPowerController
 {
     public partial class FormMain : Form

@@ -12,8 +12,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ObveLia;
-using Seellc_Setup_Data;
-using Seellc_Data_Log;
+using Jalbevel_Setup_Data;
+using Jalbevel_Data_Log;
 
 namespace NitrousPowerController
 {
@@ -97,13 +97,13 @@ namespace NitrousPowerController
 		bool autoUpdateFlag = false;
 
 		// Variables related to setup data file
-		SeellcSetupHeader setupHeader = new SeellcSetupHeader();  // Setup data header
+		JalbevelSetupHeader setupHeader = new JalbevelSetupHeader();  // Setup data header
 		/// <summary>
 		/// Both setup objects are created by field initializers, so they exist before the
 		/// constructor body runs. Any code that replaces them swaps the objects the rest of the
 		/// class works on.
 		/// </summary>
-		SeellcSetupData setupData = new SeellcSetupData();         // Setup data
+		JalbevelSetupData setupData = new JalbevelSetupData();         // Setup data
 
 		/// <summary>
 		/// DATA_ID is an int constant. It can initialize this uint field without a cast only
@@ -112,12 +112,12 @@ namespace NitrousPowerController
 		/// </summary>
 		uint Data_Id = DATA_ID;		// This is the data and firmware type id
 
-		SeellcDataLogHeader dataLogHeader = new SeellcDataLogHeader();  // Data file header
+		JalbevelDataLogHeader dataLogHeader = new JalbevelDataLogHeader();  // Data file header
 		/// <summary>
 		/// Like the setup pair, the data-log header and data are created up front by field
 		/// initializers rather than on first use.
 		/// </summary>
-		SeellcDataLog dataLog = new SeellcDataLog();			// Data file data
+		JalbevelDataLog dataLog = new JalbevelDataLog();			// Data file data
 
 		/// <summary>
 		/// One stream shared by the whole class, null until assigned. Because it is a field and not
@@ -155,7 +155,7 @@ namespace NitrousPowerController
 		/// constructed. Each is a separate instance, and nothing in these declarations connects
 		/// them.
 		/// </summary>
-		ObveLia.ObveLia usbDeviceAccess = new ObveLia();
+		ObveLia.ObveLia usbDeviceAccess = new ObveLia.ObveLia();
 		/// <summary>
 		/// Starts at zero, so a stored version of zero cannot be told apart from no version having
 		/// been stored.

@@ -1,0 +1,16 @@
+using System;
+
+namespace NitrousPowerController
+{
+    /// <summary>
+    /// User settings kept between runs in the Config folder.
+    /// </summary>
+    [Serializable]
+    public class NpcConfig
+    {
+        public decimal ConfigVersion = 1.1M;
+        public bool BoolLoadPreviousSetup;
+        public string StringPreviousSetupFile = "";
+        public int ChartTitleHeight = 60;
+    }
+}
