@@ -75,6 +75,13 @@ namespace UsbLibrary
                     registered.Add(this);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            lock (registered)
+                registered.Remove(this);
+            base.Dispose(disposing);
+        }
+
         public void ParseMessages(ref Message m)
         {
         }

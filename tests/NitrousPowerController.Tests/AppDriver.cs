@@ -1,0 +1,176 @@
+/*
+ * Runs the program's main window as Program.Main does, on a UI thread of its own, with the
+ * controller stand-in plugged in or not. Message boxes, file dialogs and help windows that the
+ * program opens are answered from a queue (a button text such as "Yes", or a file path); an
+ * unqueued box gets its last button (No, Cancel or OK). Every text they showed is kept in Shown.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NitrousPowerController;
+using Npc2006Stub;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NitrousPowerController.Tests
+{
+    public sealed class AppDriver : IDisposable
+    {
+        public static readonly string Documents =
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Nitrous Power Controller");
+
+        public readonly Npc2006Controller Controller;
+        public readonly List<string> Shown = new List<string>();
+        public FormMain Form;
+        readonly Queue<string> answers = new Queue<string>();
+        readonly HashSet<Form> answered = new HashSet<Form>();
+        readonly Thread thread;
+
+        /// <summary>
+        /// Starts the program; keepDocuments keeps the files and config of an earlier run.
+        /// </summary>
+        public AppDriver(bool device = true, bool keepDocuments = false, params string[] startAnswers)
+        {
+            Assert.StartsWith(Path.GetTempPath(), Documents);
+            if (!keepDocuments && Directory.Exists(Documents))
+                Directory.Delete(Documents, true);
+            Controller = device ? new Npc2006Controller() : null;
+            Npc2006Controller.Attached = Controller;
+            foreach (string answer in startAnswers)
+                answers.Enqueue(answer);
+            thread = new Thread(() =>
+            {
+                FormMain form = new FormMain();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += delegate { AnswerDialogs(); };
+                timer.Start();
+                form.Shown += delegate { Form = form; };
+                Application.Run(form);
+                timer.Dispose();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            WaitFor(() => Form != null);
+        }
+
+        public void Answer(params string[] texts)
+        {
+            lock (answers)
+                foreach (string text in texts)
+                    answers.Enqueue(text);
+        }
+
+        public T Ui<T>(Func<T> func)
+        {
+            return (T)Form.Invoke(func);
+        }
+
+        public void Ui(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(FormMain).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        /// <summary>
+        /// Clicks a menu item, tool strip button or button of the main window, as the user does.
+        /// </summary>
+        public void Click(string control)
+        {
+            Ui(() =>
+            {
+                object item = Get<object>(control);
+                if (item is ToolStripItem)
+                    ((ToolStripItem)item).PerformClick();
+                else
+                    ((Button)item).PerformClick();
+            });
+        }
+
+        public static void WaitFor(Func<bool> condition, int seconds = 60)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Thread.Sleep(50);
+            }
+        }
+
+        public bool WasShown(string text)
+        {
+            lock (Shown)
+                return Shown.Any(s => s.Contains(text));
+        }
+
+        public void WaitShown(string text)
+        {
+            WaitFor(() => WasShown(text));
+        }
+
+        void AnswerDialogs()
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (dialog == Form || !dialog.Visible || answered.Contains(dialog))
+                    continue;
+                answered.Add(dialog);
+                string answer;
+                lock (answers)
+                    answer = answers.Count > 0 ? answers.Dequeue() : null;
+                dialog.BeginInvoke(new Action(() => AnswerDialog(dialog, answer)));
+            }
+            answered.RemoveWhere(dialog => dialog.IsDisposed);
+        }
+
+        static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        void AnswerDialog(Form dialog, string answer)
+        {
+            string type = dialog.GetType().FullName;
+            if (type.EndsWith("MessageBoxForm"))
+            {
+                lock (Shown)
+                    Shown.Add((string)Field(dialog, "msgbox_text"));
+                Button[] buttons = ((Button[])Field(dialog, "buttons")).Where(b => b != null).ToArray();
+                (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == answer) ?? buttons.Last()).PerformClick();
+            }
+            else if (type.EndsWith("DialogForm"))
+            {
+                object fileDialog = Field(dialog, "owner");
+                if (answer == null)
+                {
+                    dialog.DialogResult = DialogResult.Cancel;
+                    return;
+                }
+                ((Control)Field(fileDialog, "fileNameComboBox")).Text = answer;
+                ((Button)Field(fileDialog, "openSaveButton")).PerformClick();
+            }
+            else
+            {
+                lock (Shown)
+                    Shown.Add(string.Join("\n", dialog.Controls.Cast<Control>().Select(c => c.Text)));
+                dialog.DialogResult = DialogResult.OK;
+            }
+        }
+
+        public void Dispose()
+        {
+            if (Form != null && !Form.IsDisposed)
+                Form.BeginInvoke(new Action(Form.Close));
+            Assert.True(thread.Join(60000), "the program did not close");
+            Npc2006Controller.Attached = null;
+        }
+    }
+}
