@@ -48,6 +48,7 @@ namespace NitrousPowerController.Tests
                 FormMain form = new FormMain();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += delegate { AnswerDialogs(); };
+
                 timer.Start();
                 form.Shown += delegate { Form = form; };
                 Application.Run(form);
@@ -154,8 +155,11 @@ namespace NitrousPowerController.Tests
                     dialog.DialogResult = DialogResult.Cancel;
                     return;
                 }
-                ((Control)Field(fileDialog, "fileNameComboBox")).Text = answer;
-                ((Button)Field(fileDialog, "openSaveButton")).PerformClick();
+                // The file is chosen as the dialog's open button does it; the button itself can
+                // deadlock with Mono's thumbnail thread.
+                typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(fileDialog, new[] { answer });
+                typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(fileDialog, true);
+                dialog.DialogResult = DialogResult.OK;
             }
             else
             {
@@ -167,9 +171,10 @@ namespace NitrousPowerController.Tests
 
         public void Dispose()
         {
-            if (Form != null && !Form.IsDisposed)
+            if (!Form.IsDisposed)
                 Form.BeginInvoke(new Action(Form.Close));
-            Assert.True(thread.Join(60000), "the program did not close");
+            Assert.True(thread.Join(60000), "the program did not close; it showed: " + string.Join(" | ", Shown)
+                + " open: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().FullName + ":" + f.Text)));
             Npc2006Controller.Attached = null;
         }
     }
