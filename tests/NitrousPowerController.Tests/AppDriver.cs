@@ -106,10 +106,15 @@ namespace NitrousPowerController.Tests
             }
         }
 
-        public bool WasShown(string text)
+        bool WasShown(string text)
         {
             lock (Shown)
                 return Shown.Any(s => s.Contains(text));
+        }
+
+        public void AssertShown(string text)
+        {
+            Assert.True(WasShown(text), "not shown: " + text + "; shown: " + string.Join(" | ", Shown));
         }
 
         public void WaitShown(string text)

@@ -1,5 +1,7 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using DataChartControl;
 using Xunit;
 
 namespace NitrousPowerController.Tests
@@ -28,7 +30,155 @@ namespace NitrousPowerController.Tests
                 app.Answer("No", SetupPath("a.npc"));
                 app.Click("toolStripButtonOpenFile");
                 Assert.Equal(123, app.Ui(() => mainTimer.Value));
-                Assert.True(app.WasShown("The current setup has changed"));
+                app.AssertShown("The current setup has changed");
+            }
+        }
+
+        [Fact]
+        public void OpenRefusesAFileOfAnotherProduct()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(SetupPath("x.npc")));
+                byte[] foreign = new byte[4096];
+                System.Text.Encoding.ASCII.GetBytes("NPC-1999").CopyTo(foreign, 0);
+                File.WriteAllBytes(SetupPath("x.npc"), foreign);
+                app.Answer(SetupPath("x.npc"));
+                app.Click("toolStripButtonOpenFile");
+                app.AssertShown("is not a valid NPC-2006 setup file");
+                Assert.Equal(60, app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value));
+            }
+        }
+
+        [Fact]
+        public void LastFileAndChartLayoutComeBackAtTheNextStart()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                app.Click("toolStripMenuItemLoadLastFile");
+                app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value = 150);
+                app.Answer(SetupPath("b.npc"));
+                app.Click("toolStripButtonSaveAs");
+                app.Ui(() =>
+                {
+                    app.Get<DataChart>("dataChartNpc2006").HeightTitleArea = 80;
+                    app.Get<ChartObject>("chartDataRpm").Visible = false;
+                });
+            }
+            using (AppDriver app = new AppDriver(device: false, keepDocuments: true))
+            {
+                Assert.Equal(150, app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value));
+                Assert.Equal(SetupPath("b.npc"), app.Ui(() => app.Get<ToolStripStatusLabel>("toolStripStatusLabelFilename").Text));
+                Assert.True(app.Ui(() => app.Get<ToolStripMenuItem>("toolStripMenuItemLoadLastFile").Checked));
+                Assert.Equal(80, app.Ui(() => app.Get<DataChart>("dataChartNpc2006").HeightTitleArea));
+                Assert.False(app.Ui(() => app.Get<ChartObject>("chartDataRpm").Visible));
+            }
+        }
+
+        /// <summary>
+        /// Saves the setup with the main timer at the given value and gives its bytes.
+        /// </summary>
+        static byte[] SavedSetup(AppDriver app, int mainTimer)
+        {
+            app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value = mainTimer);
+            string path = SetupPath(mainTimer + ".npc");
+            app.Answer(path);
+            app.Click("toolStripButtonSaveAs");
+            return File.ReadAllBytes(path);
+        }
+
+        static void OpenDataLog(AppDriver app, string path)
+        {
+            app.Answer(path);
+            app.Click("toolStripButtonOpenDataFile");
+        }
+
+        [Fact]
+        public void OpenedDataLogIsChartedAndSavedAgain()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                string path = DataLogs.WriteFile("a.npd", new byte[4096], DataLogs.LogArea(0, 20));
+                OpenDataLog(app, path);
+                Assert.Equal(20, app.Ui(() => app.Get<DataSeries>("dataStage1Nitrous").PointList.Count));
+                Assert.Equal(1.9f, app.Ui(() => app.Get<DataSeries>("dataStage1Nitrous").PointList[19].Y), 3);
+
+                string copy = Path.Combine(AppDriver.Documents, "Data Log", "b.npd");
+                app.Answer(copy);
+                app.Click("toolStripButtonSaveDataFile");
+                Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(copy));
+            }
+        }
+
+        [Fact]
+        public void OpenDataLogRefusesBadFilesAndOutOfRangeHeaders()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                string shortFile = Path.Combine(AppDriver.Documents, "short.npd");
+                File.WriteAllBytes(shortFile, new byte[100]);
+                OpenDataLog(app, shortFile);
+                app.AssertShown("is not a valid data log file");
+
+                OpenDataLog(app, DataLogs.WriteFile("few.npd", new byte[4096], DataLogs.LogArea(0, 4)));
+                app.AssertShown("Number of data elements is out of range!");
+
+                OpenDataLog(app, DataLogs.WriteFile("rate.npd", new byte[4096], DataLogs.LogArea(0, 20, 50)));
+                app.AssertShown("Data sample rate is out of range!");
+                Assert.Empty(app.Ui(() => app.Get<DataSeries>("dataRpm").PointList));
+            }
+        }
+
+        [Fact]
+        public void SetupIsLoadedFromADataLogWithAMatchingCrc()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                byte[] setup = SavedSetup(app, 123);
+                SavedSetup(app, 60);
+                OpenDataLog(app, DataLogs.WriteFile("a.npd", setup, DataLogs.LogArea(DataLogs.SetupCrc(setup), 20)));
+                app.Click("buttonLoadSetupFromDataLog");
+                app.AssertShown("Success loading Setup from data log.");
+                Assert.Equal(123, app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value));
+            }
+        }
+
+        [Fact]
+        public void SetupIsNotLoadedWithoutALogOrWithAnotherCrc()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                app.Ui(() =>
+                {
+                    app.Get<TabControl>("tabControlFormMain").SelectedIndex = 6;
+                    app.Get<TabControl>("tabControlData").SelectedIndex = 1;
+                });
+                app.Click("buttonLoadSetupFromDataLog");
+                app.AssertShown("No valid Data to extract Setup from!");
+
+                byte[] setup = SavedSetup(app, 123);
+                SavedSetup(app, 60);
+                ushort otherCrc = (ushort)(DataLogs.SetupCrc(setup) + 1);
+                OpenDataLog(app, DataLogs.WriteFile("a.npd", setup, DataLogs.LogArea(otherCrc, 20)));
+                app.Click("buttonLoadSetupFromDataLog");
+                app.AssertShown("Setup checksum error or Setup data missing, cannot load setup!");
+                Assert.Equal(60, app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value));
+            }
+        }
+
+        [Fact]
+        public void DataLogIsExportedToCsv()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                OpenDataLog(app, DataLogs.WriteFile("a.npd", new byte[4096], DataLogs.LogArea(0, 5)));
+                string csv = Path.Combine(AppDriver.Documents, "a.csv");
+                app.Answer(csv);
+                app.Click("buttonExportDataLogToCsvFile");
+                string[] lines = File.ReadAllLines(csv);
+                Assert.Equal(6, lines.Length);
+                Assert.StartsWith("Time,Stage1 Nitrous,Stage1 Fuel,", lines[0]);
+                Assert.Equal("0.01,0.1,0,0,0,3001,0,0,1,0,0,0,0,0,", lines[2]);
             }
         }
     }
