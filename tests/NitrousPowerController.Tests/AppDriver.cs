@@ -82,7 +82,8 @@ namespace NitrousPowerController.Tests
         }
 
         /// <summary>
-        /// Clicks a menu item, tool strip button or button of the main window, as the user does.
+        /// Clicks a menu item, tool strip button or control of the main window as the user does,
+        /// first bringing up the tab pages that hold it.
         /// </summary>
         public void Click(string control)
         {
@@ -90,9 +91,17 @@ namespace NitrousPowerController.Tests
             {
                 object item = Get<object>(control);
                 if (item is ToolStripItem)
+                {
                     ((ToolStripItem)item).PerformClick();
-                else
+                    return;
+                }
+                for (Control parent = ((Control)item).Parent; parent != null; parent = parent.Parent)
+                    if (parent is TabPage)
+                        ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                if (item is Button)
                     ((Button)item).PerformClick();
+                else
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { EventArgs.Empty });
             });
         }
 

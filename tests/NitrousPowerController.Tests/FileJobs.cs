@@ -148,11 +148,6 @@ namespace NitrousPowerController.Tests
         {
             using (AppDriver app = new AppDriver(device: false))
             {
-                app.Ui(() =>
-                {
-                    app.Get<TabControl>("tabControlFormMain").SelectedIndex = 6;
-                    app.Get<TabControl>("tabControlData").SelectedIndex = 1;
-                });
                 app.Click("buttonLoadSetupFromDataLog");
                 app.AssertShown("No valid Data to extract Setup from!");
 
