@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DataChartControl;
 using Xunit;
 
 namespace NitrousPowerController.Tests
@@ -71,6 +72,14 @@ namespace NitrousPowerController.Tests
             }
         }
 
+        /// <summary>
+        /// Raises a mouse or key event on a control, as Windows does for the user's input.
+        /// </summary>
+        static void Raise(AppDriver app, Control control, string name, EventArgs e)
+        {
+            app.Ui(() => control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e }));
+        }
+
         [Fact]
         public void MouseDragAndKeysEditTheCurve()
         {
@@ -78,8 +87,7 @@ namespace NitrousPowerController.Tests
             {
                 QuickSetup(app, 50, 50, 1);
                 NitrousGraphControl.NitrousGraphControl graph = app.Get<NitrousGraphControl.NitrousGraphControl>("nitrousGraphControlNitrous1");
-                Action<string, EventArgs> raise = (name, e) => app.Ui(() =>
-                    typeof(NitrousGraphControl.NitrousGraphControl).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(graph, new object[] { e }));
+                Action<string, EventArgs> raise = (name, e) => Raise(app, graph, name, e);
                 int gridWidth = app.Ui(() => graph.ClientSize.Width - graph.GridLeftMargin - graph.GridRightMargin);
                 int gridHeight = app.Ui(() => graph.ClientSize.Height - graph.GridTopMargin - graph.GridBottomMargin);
                 int x = graph.GridLeftMargin + gridWidth / 2;
@@ -97,6 +105,33 @@ namespace NitrousPowerController.Tests
                 float[] curve = Curve(app, "nitrousGraphControlNitrous1");
                 Assert.Equal(51f, curve[210], 3);
                 Assert.Equal((curve[200] + 51f) / 2, curve[205], 3);
+            }
+        }
+
+        [Fact]
+        public void ChartCursorFollowsClicksAndZoomKeepsItInView()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                app.Answer(DataLogs.WriteFile("a.npd", new byte[4096], DataLogs.LogArea(0, 101)));
+                app.Click("toolStripButtonOpenDataFile");
+                DataChart chart = app.Get<DataChart>("dataChartNpc2006");
+                Assert.Equal(0.5f, app.Ui(() => chart.CursorPosition), 3);
+
+                // The plot spans the chart but for margins of 55 pixels left and 15 right.
+                int top = app.Ui(() => chart.HeightTitleArea);
+                int x = 55 + app.Ui(() => chart.ClientSize.Width - 70) * 3 / 4;
+                Raise(app, chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, top + 50, 0));
+                Assert.Equal(0.75f, app.Ui(() => chart.CursorPosition), 2);
+
+                Raise(app, chart, "OnKeyDown", new KeyEventArgs(Keys.I));
+                Assert.Equal(0.5f, app.Ui(() => chart.AxisMinX), 3);
+                Assert.Equal(1.0f, app.Ui(() => chart.AxisMaxX), 3);
+
+                Raise(app, chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, top, 0));
+                Raise(app, chart, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, top + 20, 0));
+                Raise(app, chart, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, top + 20, 0));
+                Assert.Equal(top + 20, app.Ui(() => chart.HeightTitleArea));
             }
         }
     }
