@@ -115,7 +115,7 @@ namespace ObveLia
             setupData.CompactData(false);
             uint start = setupData.Header.MemoryStartAddress;
             int length = (int)setupData.SetupDataSize;
-            Erase(start, length, () => Write(start, setupData.ByteArray, length, () => Progress(0, 1)));
+            Erase(start, length, () => Write(start, setupData.ByteArray, length, () => { }));
         }
 
         public void GetDataLogFromController()
@@ -282,7 +282,7 @@ namespace ObveLia
 
         /// <summary>
         /// Runs step over length bytes in pieces of at most size, one piece after the answer to
-        /// the one before, with progress, then done.
+        /// the one before, with progress, then clears the progress and runs done.
         /// </summary>
         void Chunks(int length, int size, Action<int, int, Action> step, Action done)
         {
@@ -290,12 +290,13 @@ namespace ObveLia
             Action next = null;
             next = () =>
             {
-                Progress(position, length);
                 if (position >= length)
                 {
+                    Progress(0, 1);
                     done();
                     return;
                 }
+                Progress(position, length);
                 int piece = Math.Min(size, length - position);
                 int at = position;
                 position += piece;

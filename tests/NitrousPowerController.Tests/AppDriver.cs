@@ -128,7 +128,9 @@ namespace NitrousPowerController.Tests
 
         public void WaitShown(string text)
         {
-            WaitFor(() => WasShown(text));
+            for (DateTime end = DateTime.Now.AddSeconds(60); !WasShown(text) && DateTime.Now < end; )
+                Thread.Sleep(50);
+            AssertShown(text);
         }
 
         void AnswerDialogs()

@@ -40,17 +40,26 @@ namespace NitrousPowerController.Tests
             }
         }
 
+        /// <summary>
+        /// Connects, uploads the setup with the main timer at the given value and gives its bytes.
+        /// </summary>
+        static byte[] Upload(AppDriver app, int mainTimer)
+        {
+            WaitConnected(app);
+            app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value = mainTimer);
+            app.Click("toolStripButtonUploadToController");
+            byte[] setup = app.Ui(() => app.Get<JalbevelSetupData>("setupData").ByteArray.ToArray());
+            AppDriver.WaitFor(() => app.Controller.Read(SetupStart, setup.Length).SequenceEqual(setup));
+            return setup;
+        }
+
         [Fact]
         public void UploadedSetupDownloadsWithTheSameValues()
         {
             using (AppDriver app = new AppDriver())
             {
-                WaitConnected(app);
+                Upload(app, 123);
                 NumericUpDown mainTimer = app.Get<NumericUpDown>("numericUpDownMainTimer");
-                app.Ui(() => mainTimer.Value = 123);
-                app.Click("toolStripButtonUploadToController");
-                byte[] setup = app.Ui(() => app.Get<JalbevelSetupData>("setupData").ByteArray.ToArray());
-                AppDriver.WaitFor(() => app.Controller.Read(SetupStart, setup.Length).SequenceEqual(setup));
 
                 app.Ui(() => mainTimer.Value = 60);
                 app.Click("toolStripButtonDownLoadFromController");
@@ -81,14 +90,15 @@ namespace NitrousPowerController.Tests
         /// A firmware image of the whole range, with its version word, image id and name at the
         /// image version address.
         /// </summary>
-        static string WriteImage(AppDriver app, uint imageId)
+        static string WriteImage(AppDriver app, uint imageId, string name = "update.npi")
         {
             byte[] image = new byte[FirmwareEnd - FirmwareStart];
             int record = (int)(ImageVersionAddress - FirmwareStart);
             BitConverter.GetBytes(201u).CopyTo(image, record);
             BitConverter.GetBytes(imageId).CopyTo(image, record + 4);
             Encoding.ASCII.GetBytes("2.0.1").CopyTo(image, record + 8);
-            string path = Path.Combine(AppDriver.Documents, "update.npi");
+            string path = Path.Combine(AppDriver.Documents, "Firmware Updates", name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllBytes(path, image);
             return path;
         }
@@ -98,11 +108,7 @@ namespace NitrousPowerController.Tests
         {
             using (AppDriver app = new AppDriver())
             {
-                WaitConnected(app);
-                app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value = 123);
-                app.Click("toolStripButtonUploadToController");
-                byte[] setup = app.Ui(() => app.Get<JalbevelSetupData>("setupData").ByteArray.ToArray());
-                AppDriver.WaitFor(() => app.Controller.Read(SetupStart, setup.Length).SequenceEqual(setup));
+                byte[] setup = Upload(app, 123);
 
                 app.Answer("Yes", "OK", WriteImage(app, 0x22334455));
                 app.Click("toolStripButtonUpdateController");
@@ -124,6 +130,26 @@ namespace NitrousPowerController.Tests
                 app.WaitShown("Controller firmware update failed!");
                 AppDriver.WaitFor(() => app.Form.IsDisposed);
                 Assert.Equal("2.0.0", Encoding.ASCII.GetString(app.Controller.Read(ImageVersionAddress + 8, 5)));
+            }
+        }
+
+        [Fact]
+        public void OlderControllerIsUpdatedFromTheImageInTheFirmwareFolder()
+        {
+            using (AppDriver app = new AppDriver())
+            {
+                byte[] setup = Upload(app, 123);
+                WriteImage(app, 0x22334455, "NPC-2006_2-0-0.npi");
+                Npc2006Stub.Npc2006Controller controller = Npc2006Stub.Npc2006Controller.Attached;
+                Npc2006Stub.Npc2006Controller.Attached = null;
+                controller.Write(ImageVersionAddress, BitConverter.GetBytes(150u), 0, 4);
+                app.Answer("OK", "Yes");
+                Npc2006Stub.Npc2006Controller.Attached = controller;
+
+                app.WaitShown("Controller firmware has been successfully updated!");
+                app.AssertShown("The controller needs to have the firmware updated.");
+                Assert.Equal(201u, BitConverter.ToUInt32(controller.Read(ImageVersionAddress, 4), 0));
+                AppDriver.WaitFor(() => controller.Read(SetupStart, setup.Length).SequenceEqual(setup));
             }
         }
     }
