@@ -53,6 +53,29 @@ namespace NitrousPowerController.Tests
             return setup;
         }
 
+        /// <summary>
+        /// Unplugs the controller, changes it and plugs it in again.
+        /// </summary>
+        static void Replug(Action<Npc2006Stub.Npc2006Controller> change)
+        {
+            Npc2006Stub.Npc2006Controller controller = Npc2006Stub.Npc2006Controller.Attached;
+            Npc2006Stub.Npc2006Controller.Attached = null;
+            change(controller);
+            Npc2006Stub.Npc2006Controller.Attached = controller;
+        }
+
+        [Fact]
+        public void ControllerWithABadSetupChecksumIsReported()
+        {
+            using (AppDriver app = new AppDriver())
+            {
+                WaitConnected(app);
+                Replug(controller => controller.Mode = ObveLia.UsbMode.CrcErrorMode);
+                app.WaitShown("Checksum Error - The controller has an error with the Setup Data checksum!");
+                Assert.Equal("Controller Firmware Version = ", Status(app, "toolStripStatusLabelFirmwareVersion"));
+            }
+        }
+
         [Fact]
         public void UploadedSetupDownloadsWithTheSameValues()
         {
@@ -140,16 +163,13 @@ namespace NitrousPowerController.Tests
             {
                 byte[] setup = Upload(app, 123);
                 WriteImage(app, 0x22334455, "NPC-2006_2-0-0.npi");
-                Npc2006Stub.Npc2006Controller controller = Npc2006Stub.Npc2006Controller.Attached;
-                Npc2006Stub.Npc2006Controller.Attached = null;
-                controller.Write(ImageVersionAddress, BitConverter.GetBytes(150u), 0, 4);
                 app.Answer("OK", "Yes");
-                Npc2006Stub.Npc2006Controller.Attached = controller;
+                Replug(older => older.Write(ImageVersionAddress, BitConverter.GetBytes(150u), 0, 4));
 
                 app.WaitShown("Controller firmware has been successfully updated!");
                 app.AssertShown("The controller needs to have the firmware updated.");
-                Assert.Equal(201u, BitConverter.ToUInt32(controller.Read(ImageVersionAddress, 4), 0));
-                AppDriver.WaitFor(() => controller.Read(SetupStart, setup.Length).SequenceEqual(setup));
+                Assert.Equal(201u, BitConverter.ToUInt32(app.Controller.Read(ImageVersionAddress, 4), 0));
+                AppDriver.WaitFor(() => app.Controller.Read(SetupStart, setup.Length).SequenceEqual(setup));
             }
         }
     }
