@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DataChartControl;
 using Xunit;
@@ -31,6 +34,57 @@ namespace NitrousPowerController.Tests
                 app.Click("toolStripButtonOpenFile");
                 Assert.Equal(123, app.Ui(() => mainTimer.Value));
                 app.AssertShown("The current setup has changed");
+            }
+        }
+
+        /// <summary>
+        /// The value of every setting control of the main window, by field name.
+        /// </summary>
+        static Dictionary<string, string> Settings(AppDriver app)
+        {
+            return app.Ui(() => typeof(FormMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Select(f => new { f.Name, Control = f.GetValue(app.Form) })
+                .Where(f => f.Control is NumericUpDown || f.Control is CheckBox || f.Control is RadioButton || f.Control is ComboBox)
+                .ToDictionary(f => f.Name, f =>
+                    f.Control is NumericUpDown ? ((double)((NumericUpDown)f.Control).Value).ToString()
+                    : f.Control is ComboBox ? ((ComboBox)f.Control).SelectedIndex.ToString()
+                    : f.Control is CheckBox ? ((CheckBox)f.Control).Checked.ToString()
+                    : ((RadioButton)f.Control).Checked.ToString()));
+        }
+
+        [Fact]
+        public void EverySettingIsKeptInTheSetupFile()
+        {
+            using (AppDriver app = new AppDriver(device: false))
+            {
+                app.Answer("Yes", SetupPath("default.npc"));
+                app.Click("checkBoxEnableStage2");
+                app.Click("toolStripButtonSaveAs");
+                Random random = new Random(3);
+                app.Ui(() =>
+                {
+                    foreach (Control control in typeof(FormMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                                                .Select(f => f.GetValue(app.Form)).OfType<Control>())
+                    {
+                        NumericUpDown number = control as NumericUpDown;
+                        if (number != null)
+                            number.Value = Math.Min(number.Maximum, number.Minimum + number.Increment
+                                * Math.Round((number.Maximum - number.Minimum) * (decimal)random.NextDouble() / number.Increment));
+                        else if (control is CheckBox && ((CheckBox)control).AutoCheck)
+                            ((CheckBox)control).Checked = random.Next(2) == 1;
+                        else if (control is RadioButton && random.Next(2) == 1)
+                            ((RadioButton)control).Checked = true;
+                        else if (control is ComboBox && ((ComboBox)control).Items.Count > 0)
+                            ((ComboBox)control).SelectedIndex = random.Next(((ComboBox)control).Items.Count);
+                    }
+                });
+                Dictionary<string, string> settings = Settings(app);
+                app.Answer(SetupPath("all.npc"), SetupPath("default.npc"), SetupPath("all.npc"));
+                app.Click("toolStripButtonSaveAs");
+                app.Click("toolStripButtonOpenFile");
+                Assert.NotEqual(settings, Settings(app));
+                app.Click("toolStripButtonOpenFile");
+                Assert.Equal(settings, Settings(app));
             }
         }
 
