@@ -192,7 +192,6 @@ namespace ObveLia
                     {
                         autoUpdate = false;
                         updating = false;
-                        Progress(0, 1);
                         if (OnFirmwareUpdateSuccess != null)
                             OnFirmwareUpdateSuccess(this, EventArgs.Empty);
                     });

@@ -110,9 +110,7 @@ namespace NitrousPowerController.Tests
             using (AppDriver app = new AppDriver(device: false))
             {
                 app.Click("toolStripMenuItemLoadLastFile");
-                app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value = 150);
-                app.Answer(SetupPath("b.npc"));
-                app.Click("toolStripButtonSaveAs");
+                SavedSetup(app, 150);
                 app.Ui(() =>
                 {
                     app.Get<DataChart>("dataChartNpc2006").HeightTitleArea = 80;
@@ -122,7 +120,7 @@ namespace NitrousPowerController.Tests
             using (AppDriver app = new AppDriver(device: false, keepDocuments: true))
             {
                 Assert.Equal(150, app.Ui(() => app.Get<NumericUpDown>("numericUpDownMainTimer").Value));
-                Assert.Equal(SetupPath("b.npc"), app.Ui(() => app.Get<ToolStripStatusLabel>("toolStripStatusLabelFilename").Text));
+                Assert.Equal(SetupPath("150.npc"), app.Ui(() => app.Get<ToolStripStatusLabel>("toolStripStatusLabelFilename").Text));
                 Assert.True(app.Ui(() => app.Get<ToolStripMenuItem>("toolStripMenuItemLoadLastFile").Checked));
                 Assert.Equal(80, app.Ui(() => app.Get<DataChart>("dataChartNpc2006").HeightTitleArea));
                 Assert.False(app.Ui(() => app.Get<ChartObject>("chartDataRpm").Visible));
