@@ -34,21 +34,18 @@ namespace NitrousPowerController.Tests
         /// <summary>
         /// Starts the program; keepDocuments keeps the files and config of an earlier run.
         /// </summary>
-        public AppDriver(bool device = true, bool keepDocuments = false, params string[] startAnswers)
+        public AppDriver(bool device = true, bool keepDocuments = false)
         {
             Assert.StartsWith(Path.GetTempPath(), Documents);
             if (!keepDocuments && Directory.Exists(Documents))
                 Directory.Delete(Documents, true);
             Controller = device ? new Npc2006Controller() : null;
             Npc2006Controller.Attached = Controller;
-            foreach (string answer in startAnswers)
-                answers.Enqueue(answer);
             thread = new Thread(() =>
             {
                 FormMain form = new FormMain();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += delegate { AnswerDialogs(); };
-
                 timer.Start();
                 form.Shown += delegate { Form = form; };
                 Application.Run(form);
@@ -189,8 +186,7 @@ namespace NitrousPowerController.Tests
         {
             if (!Form.IsDisposed)
                 Form.BeginInvoke(new Action(Form.Close));
-            Assert.True(thread.Join(60000), "the program did not close; it showed: " + string.Join(" | ", Shown)
-                + " open: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().FullName + ":" + f.Text)));
+            Assert.True(thread.Join(60000), "the program did not close; it showed: " + string.Join(" | ", Shown));
             Npc2006Controller.Attached = null;
         }
     }
