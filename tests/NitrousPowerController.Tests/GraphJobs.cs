@@ -87,21 +87,20 @@ namespace NitrousPowerController.Tests
             {
                 QuickSetup(app, 50, 50, 1);
                 NitrousGraphControl.NitrousGraphControl graph = app.Get<NitrousGraphControl.NitrousGraphControl>("nitrousGraphControlNitrous1");
-                Action<string, EventArgs> raise = (name, e) => Raise(app, graph, name, e);
                 int gridWidth = app.Ui(() => graph.ClientSize.Width - graph.GridLeftMargin - graph.GridRightMargin);
                 int gridHeight = app.Ui(() => graph.ClientSize.Height - graph.GridTopMargin - graph.GridBottomMargin);
                 int x = graph.GridLeftMargin + gridWidth / 2;
                 Func<float, int> y = percent => graph.GridTopMargin + (int)Math.Round(gridHeight * (100 - percent) / 100);
 
-                raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y(50), 0));
-                raise("OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, y(30), 0));
-                raise("OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, y(30), 0));
+                Raise(app, graph, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y(50), 0));
+                Raise(app, graph, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, y(30), 0));
+                Raise(app, graph, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, y(30), 0));
                 Assert.Equal(30f, Curve(app, "nitrousGraphControlNitrous1")[200], 0);
 
-                raise("OnKeyDown", new KeyEventArgs(Keys.Enter));
+                Raise(app, graph, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 for (int i = 0; i < 10; i++)
-                    raise("OnKeyDown", new KeyEventArgs(Keys.Right));
-                raise("OnKeyDown", new KeyEventArgs(Keys.Up));
+                    Raise(app, graph, "OnKeyDown", new KeyEventArgs(Keys.Right));
+                Raise(app, graph, "OnKeyDown", new KeyEventArgs(Keys.Up));
                 float[] curve = Curve(app, "nitrousGraphControlNitrous1");
                 Assert.Equal(51f, curve[210], 3);
                 Assert.Equal((curve[200] + 51f) / 2, curve[205], 3);
