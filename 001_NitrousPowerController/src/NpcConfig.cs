@@ -9,7 +9,7 @@ namespace NitrousPowerController
     public class NpcConfig
     {
         public decimal ConfigVersion = 1.1M;
-        public bool BoolLoadPreviousSetup;
+        public bool BoolLoadPreviousSetup = true;
         public string StringPreviousSetupFile = "";
         public int ChartTitleHeight = 60;
     }

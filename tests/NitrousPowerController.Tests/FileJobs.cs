@@ -109,7 +109,6 @@ namespace NitrousPowerController.Tests
         {
             using (AppDriver app = new AppDriver(device: false))
             {
-                app.Click("toolStripMenuItemLoadLastFile");
                 SavedSetup(app, 150);
                 app.Ui(() =>
                 {
