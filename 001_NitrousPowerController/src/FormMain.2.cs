@@ -75,7 +75,10 @@ namespace NitrousPowerController
                     return;
                 }
                 else
+                {
                     Close();
+                    return;
+                }
             }
             
             usbDeviceAccess.GetImagename();

@@ -1083,6 +1083,7 @@ namespace NitrousPowerController
             // ShowDialog blocks until the help window closes, so callers such as the firmware
             // restore wait for it.
             formHelpForm.ShowDialog();
+            formHelpForm.Dispose();
         }
 
         /// <summary>

@@ -688,7 +688,7 @@ namespace NitrousPowerController
         /// <summary>
         /// Mirror of the On handler for the stage 1 Off RPM, with the same 10 RPM snapping and
         /// clamping. A non-zero Off that is not above On pulls On down to Off − 100. If a write
-        /// throws, the catch does nothing, so any Value already written stays as it is.
+        /// throws, the catch sets Off to 100 above the current On.
         /// </summary>
         private void numericUpDownOffRpmStage1_ValueChanged(object sender, EventArgs e)
         {
@@ -729,14 +729,15 @@ namespace NitrousPowerController
                         // Example: with On at 5000, Off is set to 4900. Since 4900 ≤ 5000, On
                         // becomes 4800, and the On handler then sees 4800 < 4900 and changes
                         // nothing more. If Off is below On's Minimum plus 100, this write throws
-                        // into the empty catch.
+                        // and the catch moves Off to On + 100.
                         numericUpDownOnRpmStage1.Value = numericUpDownOffRpmStage1.Value - 100;
                     }
                 }
             }
             catch
             {
-                // do no update display
+                // set off value to on value plus 100
+                numericUpDownOffRpmStage1.Value = numericUpDownOnRpmStage1.Value + 100;
             }
         }
         /// <summary>
@@ -791,7 +792,7 @@ namespace NitrousPowerController
             }
         }
         /// <summary>
-        /// Stage 2 copy of the stage 1 Off handler, with the same zero rule and empty catch.
+        /// Stage 2 copy of the stage 1 Off handler, with the same zero rule and catch.
         /// </summary>
         private void numericUpDownOffRpmStage2_ValueChanged(object sender, EventArgs e)
         {
@@ -834,7 +835,8 @@ namespace NitrousPowerController
             }
             catch
             {
-                // do no update display
+                // set off value to on value plus 100
+                numericUpDownOffRpmStage2.Value = numericUpDownOnRpmStage2.Value + 100;
             }
         }
         /// <summary>

@@ -10,6 +10,7 @@
  */
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.Threading;
@@ -596,20 +597,20 @@ namespace NitrousPowerController
         // column. A shorter series throws on indexing, and the catch reports a save error.
         for (int lineIndex = 0; lineIndex < dataStage1Nitrous.PointList.Count; lineIndex++)
         {
-          tempStringBuilder.Append(dataStage1Nitrous.PointList[lineIndex].X.ToString() + ",");
-          tempStringBuilder.Append(dataStage1Nitrous.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataStage1Fuel.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataStage2Nitrous.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataStage2Fuel.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataRpm.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataBatteryVoltage.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataSolenoidVoltage.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataActivationInput.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataClutchInput.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataClutchInputFiltered.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataTimer1.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataTimer2.PointList[lineIndex].Y.ToString() + ",");
-          tempStringBuilder.Append(dataRelay.PointList[lineIndex].Y.ToString() + ",");
+          tempStringBuilder.Append(dataStage1Nitrous.PointList[lineIndex].X.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataStage1Nitrous.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataStage1Fuel.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataStage2Nitrous.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataStage2Fuel.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataRpm.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataBatteryVoltage.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataSolenoidVoltage.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataActivationInput.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataClutchInput.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataClutchInputFiltered.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataTimer1.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataTimer2.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
+          tempStringBuilder.Append(dataRelay.PointList[lineIndex].Y.ToString(CultureInfo.InvariantCulture) + ",");
           tempStringBuilder.AppendLine();
         }
 
@@ -758,6 +759,7 @@ namespace NitrousPowerController
       // The version shown is a fixed string.
       frmAbout.SetVersion("Version 2.0.0");
       frmAbout.ShowDialog();
+      frmAbout.Dispose();
     }
 
     /// <summary>

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DataChartControl;
 using Xunit;
@@ -220,7 +222,11 @@ namespace NitrousPowerController.Tests
                 OpenDataLog(app, DataLogs.WriteFile("a.npd", new byte[4096], DataLogs.LogArea(0, 5)));
                 string csv = Path.Combine(AppDriver.Documents, "a.csv");
                 app.Answer(csv);
-                app.Click("buttonExportDataLogToCsvFile");
+                app.Ui(() =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                    app.Click("buttonExportDataLogToCsvFile");
+                });
                 string[] lines = File.ReadAllLines(csv);
                 Assert.Equal(6, lines.Length);
                 Assert.StartsWith("Time,Stage1 Nitrous,Stage1 Fuel,", lines[0]);
