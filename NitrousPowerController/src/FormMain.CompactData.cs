@@ -49,9 +49,9 @@ namespace NitrousPowerController
             Array.Copy(buffer, 0, arr, atIndex, buffer.Length);
             atIndex += buffer.Length;
 
-            // 200 is an int literal, so GetBytes uses its Int32 overload and writes four bytes (C8
-            // 00 00 00 in little-endian order). The Int16 fields that follow take two bytes each.
-            buffer = BitConverter.GetBytes(200);
+            // SOFTWARE_VERSION is an int, so GetBytes uses its Int32 overload and writes four bytes
+            // (C8 00 00 00 in little-endian order). The Int16 fields that follow take two bytes each.
+            buffer = BitConverter.GetBytes(SOFTWARE_VERSION);
             Array.Copy(buffer, 0, arr, atIndex, buffer.Length);
             atIndex += buffer.Length;
 

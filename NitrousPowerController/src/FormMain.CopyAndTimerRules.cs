@@ -441,7 +441,7 @@ namespace NitrousPowerController
                 {
                     // Setting Value outside the off control's Minimum to Maximum range throws
                     // ArgumentOutOfRangeException, which sends control to the catch.
-                    numericUpDownTimer1OffDelay.Value = numericUpDownTimer1OnDelay.Value + (decimal)0.01;
+                    numericUpDownTimer1OffDelay.Value = numericUpDownTimer1OnDelay.Value + 0.01M;
                 }
             }
             catch
@@ -450,7 +450,7 @@ namespace NitrousPowerController
                 // On is pulled back to 0.01 below the current off instead: with a maximum of
                 // 10.00, on 10.00 and off 9.00, off cannot become 10.01, so on becomes 8.99,
                 // re-enters this handler and passes the check.
-                numericUpDownTimer1OnDelay.Value = numericUpDownTimer1OffDelay.Value - (decimal)0.01;
+                numericUpDownTimer1OnDelay.Value = numericUpDownTimer1OffDelay.Value - 0.01M;
             }
         }
 
@@ -467,7 +467,7 @@ namespace NitrousPowerController
                 {
                     // If the lowered value is outside the on control's range the assignment
                     // throws, the catch ignores it and both values stay as entered.
-                    numericUpDownTimer1OnDelay.Value = numericUpDownTimer1OffDelay.Value - (decimal)0.01;
+                    numericUpDownTimer1OnDelay.Value = numericUpDownTimer1OffDelay.Value - 0.01M;
                 }
             }
             catch
@@ -485,7 +485,7 @@ namespace NitrousPowerController
         {
             try
             {
-                decimal tmpRpm = (decimal)numericUpDownTimer1OnRpm.Value;
+                decimal tmpRpm = numericUpDownTimer1OnRpm.Value;
                 // Divide, round and multiply rounds to the nearest 10. Math.Round on decimal
                 // rounds halves to even, so 3456 becomes 3460, 3455 becomes 3460 and 3445 becomes
                 // 3440.
@@ -510,14 +510,14 @@ namespace NitrousPowerController
                 {
                     // Off is raised to on plus 100, so on 5000 with off 4900 gives off 5100; that
                     // assignment runs the off handler, which finds the pair ordered.
-                    numericUpDownTimer1OffRpm.Value = numericUpDownTimer1OnRpm.Value + (decimal)100;
+                    numericUpDownTimer1OffRpm.Value = numericUpDownTimer1OnRpm.Value + 100;
                 }
             }
             catch
             {
                 // Runs when off cannot be raised, typically because on plus 100 exceeds off's
                 // Maximum; on then drops to 100 below the current off, so off 9000 gives on 8900.
-                numericUpDownTimer1OnRpm.Value = numericUpDownTimer1OffRpm.Value - (decimal)100;
+                numericUpDownTimer1OnRpm.Value = numericUpDownTimer1OffRpm.Value - 100;
             }
         }
 
@@ -530,7 +530,7 @@ namespace NitrousPowerController
         {
             try
             {
-                decimal tmpRpm = (decimal)numericUpDownTimer1OffRpm.Value;
+                decimal tmpRpm = numericUpDownTimer1OffRpm.Value;
                 tmpRpm = tmpRpm / 10;
                 tmpRpm = Math.Round(tmpRpm);
                 tmpRpm = tmpRpm * 10;
@@ -549,7 +549,7 @@ namespace NitrousPowerController
                 {
                     // A failure here, such as on falling below its Minimum, is ignored by the
                     // catch and leaves both values as they are.
-                    numericUpDownTimer1OnRpm.Value = numericUpDownTimer1OffRpm.Value - (decimal)100;
+                    numericUpDownTimer1OnRpm.Value = numericUpDownTimer1OffRpm.Value - 100;
                 }
             }
             catch
@@ -568,14 +568,14 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Nitrous1On.Value != 0) && (numericUpDownTimer1Nitrous1On.Value >= numericUpDownTimer1Nitrous1Off.Value))
                 {
-                    numericUpDownTimer1Nitrous1Off.Value = numericUpDownTimer1Nitrous1On.Value + (decimal)0.1;
+                    numericUpDownTimer1Nitrous1Off.Value = numericUpDownTimer1Nitrous1On.Value + 0.1M;
                 }
             }
             catch
             {
                 // When off cannot take on plus 0.1, on falls back to off minus 0.1; off 60.0 gives
                 // on 59.9.
-                numericUpDownTimer1Nitrous1On.Value = numericUpDownTimer1Nitrous1Off.Value - (decimal)0.1;
+                numericUpDownTimer1Nitrous1On.Value = numericUpDownTimer1Nitrous1Off.Value - 0.1M;
             }
         }
 
@@ -589,7 +589,7 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Nitrous1Off.Value != 0) && (numericUpDownTimer1Nitrous1Off.Value <= numericUpDownTimer1Nitrous1On.Value))
                 {
-                    numericUpDownTimer1Nitrous1On.Value = numericUpDownTimer1Nitrous1Off.Value - (decimal)0.1;
+                    numericUpDownTimer1Nitrous1On.Value = numericUpDownTimer1Nitrous1Off.Value - 0.1M;
                 }
             }
             catch
@@ -607,13 +607,13 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Fuel1On.Value != 0) && (numericUpDownTimer1Fuel1On.Value >= numericUpDownTimer1Fuel1Off.Value))
                 {
-                    numericUpDownTimer1Fuel1Off.Value = numericUpDownTimer1Fuel1On.Value + (decimal)0.1;
+                    numericUpDownTimer1Fuel1Off.Value = numericUpDownTimer1Fuel1On.Value + 0.1M;
                 }
             }
             catch
             {
                 // Fallback that keeps on 0.1 below the current off when off cannot rise.
-                numericUpDownTimer1Fuel1On.Value = numericUpDownTimer1Fuel1Off.Value - (decimal)0.1;
+                numericUpDownTimer1Fuel1On.Value = numericUpDownTimer1Fuel1Off.Value - 0.1M;
             }
         }
 
@@ -626,7 +626,7 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Fuel1Off.Value != 0) && (numericUpDownTimer1Fuel1Off.Value <= numericUpDownTimer1Fuel1On.Value))
                 {
-                    numericUpDownTimer1Fuel1On.Value = numericUpDownTimer1Fuel1Off.Value - (decimal)0.1;
+                    numericUpDownTimer1Fuel1On.Value = numericUpDownTimer1Fuel1Off.Value - 0.1M;
                 }
             }
             catch
@@ -644,13 +644,13 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Nitrous2On.Value != 0) && (numericUpDownTimer1Nitrous2On.Value >= numericUpDownTimer1Nitrous2Off.Value))
                 {
-                    numericUpDownTimer1Nitrous2Off.Value = numericUpDownTimer1Nitrous2On.Value + (decimal)0.1;
+                    numericUpDownTimer1Nitrous2Off.Value = numericUpDownTimer1Nitrous2On.Value + 0.1M;
                 }
             }
             catch
             {
                 // Fallback keeps on 0.1 below the current Nitrous2 off value.
-                numericUpDownTimer1Nitrous2On.Value = numericUpDownTimer1Nitrous2Off.Value - (decimal)0.1;
+                numericUpDownTimer1Nitrous2On.Value = numericUpDownTimer1Nitrous2Off.Value - 0.1M;
             }
         }
 
@@ -663,7 +663,7 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Nitrous2Off.Value != 0) && (numericUpDownTimer1Nitrous2Off.Value <= numericUpDownTimer1Nitrous2On.Value))
                 {
-                    numericUpDownTimer1Nitrous2On.Value = numericUpDownTimer1Nitrous2Off.Value - (decimal)0.1;
+                    numericUpDownTimer1Nitrous2On.Value = numericUpDownTimer1Nitrous2Off.Value - 0.1M;
                 }
             }
             catch
@@ -681,13 +681,13 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Fuel2On.Value != 0) && (numericUpDownTimer1Fuel2On.Value >= numericUpDownTimer1Fuel2Off.Value))
                 {
-                    numericUpDownTimer1Fuel2Off.Value = numericUpDownTimer1Fuel2On.Value + (decimal)0.1;
+                    numericUpDownTimer1Fuel2Off.Value = numericUpDownTimer1Fuel2On.Value + 0.1M;
                 }
             }
             catch
             {
                 // Fallback keeps on 0.1 below the current Fuel2 off value.
-                numericUpDownTimer1Fuel2On.Value = numericUpDownTimer1Fuel2Off.Value - (decimal)0.1;
+                numericUpDownTimer1Fuel2On.Value = numericUpDownTimer1Fuel2Off.Value - 0.1M;
             }
         }
 
@@ -700,7 +700,7 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer1Fuel2Off.Value != 0) && (numericUpDownTimer1Fuel2Off.Value <= numericUpDownTimer1Fuel2On.Value))
                 {
-                    numericUpDownTimer1Fuel2On.Value = numericUpDownTimer1Fuel2Off.Value - (decimal)0.1;
+                    numericUpDownTimer1Fuel2On.Value = numericUpDownTimer1Fuel2Off.Value - 0.1M;
                 }
             }
             catch
@@ -785,12 +785,12 @@ namespace NitrousPowerController
                 {
                     // On 1.20 with off 1.00 gives off 1.21; off's handler then sees the pair
                     // ordered.
-                    numericUpDownTimer2OffDelay.Value = numericUpDownTimer2OnDelay.Value + (decimal)0.01;
+                    numericUpDownTimer2OffDelay.Value = numericUpDownTimer2OnDelay.Value + 0.01M;
                 }
             }
             catch
             {
-                numericUpDownTimer2OnDelay.Value = numericUpDownTimer2OffDelay.Value - (decimal)0.01;
+                numericUpDownTimer2OnDelay.Value = numericUpDownTimer2OffDelay.Value - 0.01M;
             }
         }
 
@@ -804,7 +804,7 @@ namespace NitrousPowerController
             {
                 if ((numericUpDownTimer2OffDelay.Value != 0) && (numericUpDownTimer2OffDelay.Value <= numericUpDownTimer2OnDelay.Value))
                 {
-                    numericUpDownTimer2OnDelay.Value = numericUpDownTimer2OffDelay.Value - (decimal)0.01;
+                    numericUpDownTimer2OnDelay.Value = numericUpDownTimer2OffDelay.Value - 0.01M;
                 }
             }
             catch
@@ -821,7 +821,7 @@ namespace NitrousPowerController
         {
             try
             {
-                decimal tmpRpm = (decimal)numericUpDownTimer2OnRpm.Value;
+                decimal tmpRpm = numericUpDownTimer2OnRpm.Value;
                 tmpRpm = tmpRpm / 10;
                 tmpRpm = Math.Round(tmpRpm);
                 tmpRpm = tmpRpm * 10;
@@ -837,12 +837,12 @@ namespace NitrousPowerController
                 if ((numericUpDownTimer2OffRpm.Value != 0) && (numericUpDownTimer2OnRpm.Value >= numericUpDownTimer2OffRpm.Value))
                 {
                     // On 6000 with off 6000 gives off 6100, restoring the 100 gap.
-                    numericUpDownTimer2OffRpm.Value = numericUpDownTimer2OnRpm.Value + (decimal)100;
+                    numericUpDownTimer2OffRpm.Value = numericUpDownTimer2OnRpm.Value + 100;
                 }
             }
             catch
             {
-                numericUpDownTimer2OnRpm.Value = numericUpDownTimer2OffRpm.Value - (decimal)100;
+                numericUpDownTimer2OnRpm.Value = numericUpDownTimer2OffRpm.Value - 100;
             }
         }
 
@@ -854,7 +854,7 @@ namespace NitrousPowerController
         {
             try
             {
-                decimal tmpRpm = (decimal)numericUpDownTimer2OffRpm.Value;
+                decimal tmpRpm = numericUpDownTimer2OffRpm.Value;
                 tmpRpm = tmpRpm / 10;
                 tmpRpm = Math.Round(tmpRpm);
                 tmpRpm = tmpRpm * 10;
@@ -871,7 +871,7 @@ namespace NitrousPowerController
                 numericUpDownTimer2OffRpm.Value = tmpRpm;
                 if ((numericUpDownTimer2OffRpm.Value != 0) && (numericUpDownTimer2OffRpm.Value <= numericUpDownTimer2OnRpm.Value))
                 {
-                    numericUpDownTimer2OnRpm.Value = numericUpDownTimer2OffRpm.Value - (decimal)100;
+                    numericUpDownTimer2OnRpm.Value = numericUpDownTimer2OffRpm.Value - 100;
                 }
             }
             catch
@@ -891,13 +891,13 @@ namespace NitrousPowerController
                 if ((numericUpDownTimer2Nitrous1On.Value != 0) && (numericUpDownTimer2Nitrous1On.Value >= numericUpDownTimer2Nitrous1Off.Value))
                 {
                     // On 25.0 with off 20.0 gives off 25.1.
-                    numericUpDownTimer2Nitrous1Off.Value = numericUpDownTimer2Nitrous1On.Value + (decimal)0.1;
+                    numericUpDownTimer2Nitrous1Off.Value = numericUpDownTimer2Nitrous1On.Value + 0.1M;
                 }
             }
             catch
             {
                 // Example fallback: off at 50.0 that cannot rise further gives on 49.9.
-                numericUpDownTimer2Nitrous1On.Value = numericUpDownTimer2Nitrous1Off.Value - (decimal)0.1;
+                numericUpDownTimer2Nitrous1On.Value = numericUpDownTimer2Nitrous1Off.Value - 0.1M;
             }
         }
     }

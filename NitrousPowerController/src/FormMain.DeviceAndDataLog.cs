@@ -63,7 +63,7 @@ namespace NitrousPowerController
             }
 
             // Main timer is stored as a plain short in whole seconds and needs no scaling.
-            numericUpDownMainTimer.Value = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            numericUpDownMainTimer.Value = BitConverter.ToInt16(arr, dataIndex);
             dataIndex += 2;
             // Flag bytes in this buffer count as true only when exactly 1. Here 1 selects Hold &
             // Wait, and any other value, such as 0 or 2, selects Reset. Only the matching radio
@@ -79,7 +79,7 @@ namespace NitrousPowerController
             }
             // Delays are stored in milliseconds and shown in seconds. For example, a raw 250
             // becomes 0.25 in the control.
-            decimal d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            decimal d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownClutchInputHoldDelay.Value = d / 1000;
             dataIndex += 2;
             // Relay section: activation-input, clutch-input and timer-enable flags, on/off delays
@@ -114,11 +114,11 @@ namespace NitrousPowerController
                 checkBoxEnableRelayTimer.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayOnDelay.Value = d / 1000;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayOffDelay.Value = d / 1000;
             dataIndex += 2;
 
@@ -133,11 +133,11 @@ namespace NitrousPowerController
             }
 
             // RPM values are stored unscaled, so a raw 3500 shows as 3500.
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayOnRpm.Value = d;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayOffRpm.Value = d;
             dataIndex += 2;
 
@@ -153,11 +153,11 @@ namespace NitrousPowerController
                 checkBoxRelayNitrous1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayNitrous1On.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayNitrous1Off.Value = d / 10;
             dataIndex += 2;
 
@@ -171,11 +171,11 @@ namespace NitrousPowerController
                 checkBoxRelayFuel1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayFuel1On.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayFuel1Off.Value = d / 10;
             dataIndex += 2;
 
@@ -189,11 +189,11 @@ namespace NitrousPowerController
                 checkBoxRelayNitrous2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayNitrous2On.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayNitrous2Off.Value = d / 10;
             dataIndex += 2;
 
@@ -207,11 +207,11 @@ namespace NitrousPowerController
                 checkBoxRelayFuel2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayFuel2On.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownRelayFuel2Off.Value = d / 10;
             dataIndex += 2;
 
@@ -257,11 +257,11 @@ namespace NitrousPowerController
                 checkBoxTimer1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1OnDelay.Value = d / 1000;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1OffDelay.Value = d / 1000;
             dataIndex += 2;
 
@@ -275,11 +275,11 @@ namespace NitrousPowerController
                 checkBoxTimer1RpmEnable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1OnRpm.Value = d;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1OffRpm.Value = d;
             dataIndex += 2;
 
@@ -293,11 +293,11 @@ namespace NitrousPowerController
                 checkBoxTimer1Nitrous1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Nitrous1On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Nitrous1Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -311,11 +311,11 @@ namespace NitrousPowerController
                 checkBoxTimer1Fuel1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Fuel1On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Fuel1Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -329,11 +329,11 @@ namespace NitrousPowerController
                 checkBoxTimer1Nitrous2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Nitrous2On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Nitrous2Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -347,11 +347,11 @@ namespace NitrousPowerController
                 checkBoxTimer1Fuel2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Fuel2On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer1Fuel2Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -397,11 +397,11 @@ namespace NitrousPowerController
                 checkBoxTimer2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2OnDelay.Value = d / 1000;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2OffDelay.Value = d / 1000;
             dataIndex += 2;
 
@@ -415,11 +415,11 @@ namespace NitrousPowerController
                 checkBoxTimer2RpmEnable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2OnRpm.Value = d;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2OffRpm.Value = d;
             dataIndex += 2;
 
@@ -433,11 +433,11 @@ namespace NitrousPowerController
                 checkBoxTimer2Nitrous1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Nitrous1On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Nitrous1Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -451,11 +451,11 @@ namespace NitrousPowerController
                 checkBoxTimer2Fuel1Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Fuel1On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Fuel1Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -469,11 +469,11 @@ namespace NitrousPowerController
                 checkBoxTimer2Nitrous2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Nitrous2On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Nitrous2Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -487,11 +487,11 @@ namespace NitrousPowerController
                 checkBoxTimer2Fuel2Enable.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Fuel2On.Value = (d / 10);
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownTimer2Fuel2Off.Value = (d / 10);
             dataIndex += 2;
 
@@ -512,11 +512,11 @@ namespace NitrousPowerController
                 checkBoxRpmEnableStage1.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownOnRpmStage1.Value = d;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownOffRpmStage1.Value = d;
             dataIndex += 2;
 
@@ -530,34 +530,34 @@ namespace NitrousPowerController
                 checkBoxRpmEnableStage2.Checked = false;
             }
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownOnRpmStage2.Value = d;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownOffRpmStage2.Value = d;
             dataIndex += 2;
 
             // Stage start delays are in milliseconds, so a raw 1500 shows as 1.5 seconds.
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownStage1Delay.Value = d / 1000;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownStage2Delay.Value = (d / 1000);
             dataIndex += 2;
 
             // The four output frequencies are stored as unscaled shorts.
-            numericUpDownNitrous1_Frequency.Value = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            numericUpDownNitrous1_Frequency.Value = BitConverter.ToInt16(arr, dataIndex);
             dataIndex += 2;
 
-            numericUpDownFuel1_Frequency.Value = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            numericUpDownFuel1_Frequency.Value = BitConverter.ToInt16(arr, dataIndex);
             dataIndex += 2;
 
-            numericUpDownNitrous2_Frequency.Value = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            numericUpDownNitrous2_Frequency.Value = BitConverter.ToInt16(arr, dataIndex);
             dataIndex += 2;
 
-            numericUpDownFuel2_Frequency.Value = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            numericUpDownFuel2_Frequency.Value = BitConverter.ToInt16(arr, dataIndex);
             dataIndex += 2;
 
             // Sync flag, then two bytes that each pick the On or Off radio button for a stage. A
@@ -602,85 +602,85 @@ namespace NitrousPowerController
 
             // Quick-setup start, final and build values for each output, stored in tenths. For
             // example, a raw 300 shows as 30.0.
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupStartNitrous1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupFinalNitrous1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupBuildNitrous1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupStartFuel1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupFinalFuel1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupBuildFuel1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupStartNitrous2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupFinalNitrous2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupBuildNitrous2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupStartFuel2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupFinalFuel2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownQuickSetupBuildFuel2.Value = d / 10;
             dataIndex += 2;
 
             // Resume percent and percent-per-pulse for nitrous and fuel per stage, stored in
             // tenths.
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownNitrousResumePercentStage1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownNitrousResumePercentPerPulseStage1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownFuelResumePercentStage1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownFuelResumePercentPerPulseStage1.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownNitrousResumePercentStage2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownNitrousResumePercentPerPulseStage2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownFuelResumePercentStage2.Value = d / 10;
             dataIndex += 2;
 
-            d = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            d = BitConverter.ToInt16(arr, dataIndex);
             numericUpDownFuelResumePercentPerPulseStage2.Value = d / 10;
             dataIndex += 2;
 
@@ -719,7 +719,7 @@ namespace NitrousPowerController
                 checkBoxDataLogRpmEnable.Checked = false;
             }
 
-            numericUpDownDataLogRpmOn.Value = (decimal)BitConverter.ToInt16(arr, dataIndex);
+            numericUpDownDataLogRpmOn.Value = BitConverter.ToInt16(arr, dataIndex);
             dataIndex += 2;
 
             // The user's Yes overrides the stored byte. A 1 is written into the buffer at the
@@ -797,7 +797,7 @@ namespace NitrousPowerController
                 }
                 // Only a rate of exactly 100 is accepted. The fixed 0.01 s step below depends on
                 // it.
-                if (sampleRate != (short)100)
+                if (sampleRate != 100)
                 {
                     MessageBox.Show("Data sample rate is out of range!", "Error - log data...",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -806,7 +806,7 @@ namespace NitrousPowerController
 
                 // 1/100 = 0.01, and rounding to two places keeps it at exactly 0.01 as a decimal,
                 // so times do not drift over 8000 steps.
-                decimal sampleInterval = (decimal)1 / (decimal)sampleRate;
+                decimal sampleInterval = 1M / sampleRate;
                 sampleInterval = decimal.Round(sampleInterval, 2);
                 decimal sampleTime = 0;
                 // The first record is read at byte 60 of the log array, and each later record
@@ -821,25 +821,25 @@ namespace NitrousPowerController
 
                     // Stage outputs are stored in tenths and divided by 10 for plotting, so a raw
                     // 523 plots as 52.3.
-                    dataStage1Nitrous.AddPoint(new PointF((float)sampleTime, ((float)dataLogItem.Stage1Nitrous / 10.0f)));
-                    dataStage1Fuel.AddPoint(new PointF((float)sampleTime, ((float)dataLogItem.Stage1Fuel / 10.0f)));
+                    dataStage1Nitrous.AddPoint(new PointF((float)sampleTime, dataLogItem.Stage1Nitrous / 10.0f));
+                    dataStage1Fuel.AddPoint(new PointF((float)sampleTime, dataLogItem.Stage1Fuel / 10.0f));
 
-                    dataStage2Nitrous.AddPoint(new PointF((float)sampleTime, ((float)dataLogItem.Stage2Nitrous / 10.0f)));
-                    dataStage2Fuel.AddPoint(new PointF((float)sampleTime, ((float)dataLogItem.Stage2Fuel / 10.0f)));
+                    dataStage2Nitrous.AddPoint(new PointF((float)sampleTime, dataLogItem.Stage2Nitrous / 10.0f));
+                    dataStage2Fuel.AddPoint(new PointF((float)sampleTime, dataLogItem.Stage2Fuel / 10.0f));
 
                     // RPM is plotted unscaled.
-                    dataRpm.AddPoint(new PointF((float)sampleTime, (float)(dataLogItem.Rpm)));
+                    dataRpm.AddPoint(new PointF((float)sampleTime, dataLogItem.Rpm));
 
-                    dataBatteryVoltage.AddPoint(new PointF((float)sampleTime, ((float)dataLogItem.BatteryVoltage / 10.0f)));
-                    dataSolenoidVoltage.AddPoint(new PointF((float)sampleTime, ((float)dataLogItem.SolenoidVoltage / 10.0f)));
+                    dataBatteryVoltage.AddPoint(new PointF((float)sampleTime, dataLogItem.BatteryVoltage / 10.0f));
+                    dataSolenoidVoltage.AddPoint(new PointF((float)sampleTime, dataLogItem.SolenoidVoltage / 10.0f));
                     // Input, timer and relay states come from DATA_LOG's accessor methods and are
                     // plotted as numbers at the same time step.
-                    dataActivationInput.AddPoint(new PointF((float)sampleTime, (float)dataLogItem.ActivationInput()));
-                    dataClutchInput.AddPoint(new PointF((float)sampleTime, (float)dataLogItem.ClutchInput()));
-                    dataClutchInputFiltered.AddPoint(new PointF((float)sampleTime, (float)dataLogItem.ClutchInputFiltered()));
-                    dataTimer1.AddPoint(new PointF((float)sampleTime, (float)dataLogItem.Timer1()));
-                    dataTimer2.AddPoint(new PointF((float)sampleTime, (float)dataLogItem.Timer2()));
-                    dataRelay.AddPoint(new PointF((float)sampleTime, (float)dataLogItem.Relay()));
+                    dataActivationInput.AddPoint(new PointF((float)sampleTime, dataLogItem.ActivationInput()));
+                    dataClutchInput.AddPoint(new PointF((float)sampleTime, dataLogItem.ClutchInput()));
+                    dataClutchInputFiltered.AddPoint(new PointF((float)sampleTime, dataLogItem.ClutchInputFiltered()));
+                    dataTimer1.AddPoint(new PointF((float)sampleTime, dataLogItem.Timer1()));
+                    dataTimer2.AddPoint(new PointF((float)sampleTime, dataLogItem.Timer2()));
+                    dataRelay.AddPoint(new PointF((float)sampleTime, dataLogItem.Relay()));
                     // Time advances by one 0.01 s interval per record, so after n records
                     // sampleTime equals n × 0.01.
                     sampleTime += sampleInterval;

@@ -707,7 +707,7 @@ namespace NitrousPowerController
                     checkBoxDataLogRpmEnable.Checked = false;
                 }
                 // Only one RPM value is stored for the data log. It is read raw, with no scaling.
-                numericUpDownDataLogRpmOn.Value = (decimal)BitConverter.ToInt16(arr, offset);
+                numericUpDownDataLogRpmOn.Value = BitConverter.ToInt16(arr, offset);
                 offset += 2;
 
                 // This branch runs when the user answered Yes to the earlier prompt.

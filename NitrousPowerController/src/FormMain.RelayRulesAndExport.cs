@@ -45,7 +45,7 @@ namespace NitrousPowerController
       {
       if (numericUpDownTimer2Nitrous1Off.Value != 0 && numericUpDownTimer2Nitrous1Off.Value <= numericUpDownTimer2Nitrous1On.Value )
       {
-        numericUpDownTimer2Nitrous1On.Value = numericUpDownTimer2Nitrous1Off.Value - (decimal)0.1;
+        numericUpDownTimer2Nitrous1On.Value = numericUpDownTimer2Nitrous1Off.Value - 0.1M;
       }
       }
       catch
@@ -66,12 +66,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownTimer2Fuel1On.Value != 0 && numericUpDownTimer2Fuel1On.Value >= numericUpDownTimer2Fuel1Off.Value)
         {
-          numericUpDownTimer2Fuel1Off.Value = numericUpDownTimer2Fuel1On.Value + (decimal)0.1;
+          numericUpDownTimer2Fuel1Off.Value = numericUpDownTimer2Fuel1On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownTimer2Fuel1On.Value = numericUpDownTimer2Fuel1Off.Value - (decimal)0.1;
+        numericUpDownTimer2Fuel1On.Value = numericUpDownTimer2Fuel1Off.Value - 0.1M;
       }
     }
 
@@ -85,7 +85,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownTimer2Fuel1Off.Value != 0 && numericUpDownTimer2Fuel1Off.Value <= numericUpDownTimer2Fuel1On.Value)
         {
-          numericUpDownTimer2Fuel1On.Value = numericUpDownTimer2Fuel1Off.Value - (decimal)0.1;
+          numericUpDownTimer2Fuel1On.Value = numericUpDownTimer2Fuel1Off.Value - 0.1M;
         }
       }
       catch(Exception e2)
@@ -109,12 +109,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownTimer2Nitrous2On.Value != 0 && numericUpDownTimer2Nitrous2On.Value >= numericUpDownTimer2Nitrous2Off.Value)
         {
-          numericUpDownTimer2Nitrous2Off.Value = numericUpDownTimer2Nitrous2On.Value + (decimal)0.1;
+          numericUpDownTimer2Nitrous2Off.Value = numericUpDownTimer2Nitrous2On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownTimer2Nitrous2On.Value = numericUpDownTimer2Nitrous2Off.Value - (decimal)0.1;
+        numericUpDownTimer2Nitrous2On.Value = numericUpDownTimer2Nitrous2Off.Value - 0.1M;
       }
 
     }
@@ -129,7 +129,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownTimer2Nitrous2Off.Value != 0 && numericUpDownTimer2Nitrous2Off.Value <= numericUpDownTimer2Nitrous2On.Value)
         {
-          numericUpDownTimer2Nitrous2On.Value = numericUpDownTimer2Nitrous2Off.Value - (decimal)0.1;
+          numericUpDownTimer2Nitrous2On.Value = numericUpDownTimer2Nitrous2Off.Value - 0.1M;
         }
       }
       catch(Exception e2)
@@ -148,12 +148,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownTimer2Fuel2On.Value != 0 && numericUpDownTimer2Fuel2On.Value >= numericUpDownTimer2Fuel2Off.Value)
         {
-          numericUpDownTimer2Fuel2Off.Value = numericUpDownTimer2Fuel2On.Value + (decimal)0.1;
+          numericUpDownTimer2Fuel2Off.Value = numericUpDownTimer2Fuel2On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownTimer2Fuel2On.Value = numericUpDownTimer2Fuel2Off.Value - (decimal)0.1;
+        numericUpDownTimer2Fuel2On.Value = numericUpDownTimer2Fuel2Off.Value - 0.1M;
       }
     }
 
@@ -167,7 +167,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownTimer2Fuel2Off.Value != 0 && numericUpDownTimer2Fuel2Off.Value <= numericUpDownTimer2Fuel2On.Value)
         {
-          numericUpDownTimer2Fuel2On.Value = numericUpDownTimer2Fuel2Off.Value - (decimal)0.1;
+          numericUpDownTimer2Fuel2On.Value = numericUpDownTimer2Fuel2Off.Value - 0.1M;
         }
       }
       catch
@@ -265,12 +265,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayOnDelay.Value != 0 && numericUpDownRelayOnDelay.Value >= numericUpDownRelayOffDelay.Value)
         {
-          numericUpDownRelayOffDelay.Value = numericUpDownRelayOnDelay.Value + (decimal)0.01;
+          numericUpDownRelayOffDelay.Value = numericUpDownRelayOnDelay.Value + 0.01M;
         }
       }
       catch
       {
-        numericUpDownRelayOnDelay.Value = numericUpDownRelayOffDelay.Value - (decimal)0.01;
+        numericUpDownRelayOnDelay.Value = numericUpDownRelayOffDelay.Value - 0.01M;
       }
 
     }
@@ -284,7 +284,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayOffDelay.Value != 0 && numericUpDownRelayOffDelay.Value <= numericUpDownRelayOnDelay.Value)
         {
-          numericUpDownRelayOnDelay.Value = numericUpDownRelayOffDelay.Value - (decimal)0.01;
+          numericUpDownRelayOnDelay.Value = numericUpDownRelayOffDelay.Value - 0.01M;
         }
       }
       catch
@@ -332,13 +332,13 @@ namespace NitrousPowerController
         // accepted. Otherwise, for example, On 5000 with Off 4950 sets Off to 5100.
         if (numericUpDownRelayOffRpm.Value != 0 && numericUpDownRelayOnRpm.Value >= numericUpDownRelayOffRpm.Value)
         {
-          numericUpDownRelayOffRpm.Value = numericUpDownRelayOnRpm.Value + (decimal)100;
+          numericUpDownRelayOffRpm.Value = numericUpDownRelayOnRpm.Value + 100;
         }
       }
       catch
       {
         // Reached when Off cannot be set 100 above On; On is set 100 under Off instead.
-        numericUpDownRelayOnRpm.Value = numericUpDownRelayOffRpm.Value - (decimal)100;
+        numericUpDownRelayOnRpm.Value = numericUpDownRelayOffRpm.Value - 100;
       }
 
     }
@@ -374,7 +374,7 @@ namespace NitrousPowerController
         // sets On to 3900. Any failure is ignored.
         if (numericUpDownRelayOffRpm.Value != 0 && numericUpDownRelayOffRpm.Value <= numericUpDownRelayOnRpm.Value)
         {
-          numericUpDownRelayOnRpm.Value = numericUpDownRelayOffRpm.Value - (decimal)100; ;
+          numericUpDownRelayOnRpm.Value = numericUpDownRelayOffRpm.Value - 100;
         }
       }
       catch
@@ -396,12 +396,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayNitrous1On.Value != 0 && numericUpDownRelayNitrous1On.Value >= numericUpDownRelayNitrous1Off.Value)
         {
-          numericUpDownRelayNitrous1Off.Value = numericUpDownRelayNitrous1On.Value + (decimal)0.1;
+          numericUpDownRelayNitrous1Off.Value = numericUpDownRelayNitrous1On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownRelayNitrous1On.Value = numericUpDownRelayNitrous1Off.Value - (decimal)0.1;
+        numericUpDownRelayNitrous1On.Value = numericUpDownRelayNitrous1Off.Value - 0.1M;
       }
 
     }
@@ -415,7 +415,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayNitrous1Off.Value != 0 && numericUpDownRelayNitrous1Off.Value <= numericUpDownRelayNitrous1On.Value)
         {
-          numericUpDownRelayNitrous1On.Value = numericUpDownRelayNitrous1Off.Value - (decimal)0.1;
+          numericUpDownRelayNitrous1On.Value = numericUpDownRelayNitrous1Off.Value - 0.1M;
         }
       }
       catch
@@ -433,12 +433,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayFuel1On.Value != 0 && numericUpDownRelayFuel1On.Value >= numericUpDownRelayFuel1Off.Value)
         {
-          numericUpDownRelayFuel1Off.Value = numericUpDownRelayFuel1On.Value + (decimal)0.1;
+          numericUpDownRelayFuel1Off.Value = numericUpDownRelayFuel1On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownRelayFuel1On.Value = numericUpDownRelayFuel1Off.Value - (decimal)0.1;
+        numericUpDownRelayFuel1On.Value = numericUpDownRelayFuel1Off.Value - 0.1M;
 
       }
 
@@ -453,7 +453,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayFuel1Off.Value != 0 && numericUpDownRelayFuel1Off.Value <= numericUpDownRelayFuel1On.Value)
         {
-          numericUpDownRelayFuel1On.Value = numericUpDownRelayFuel1Off.Value - (decimal)0.1;
+          numericUpDownRelayFuel1On.Value = numericUpDownRelayFuel1Off.Value - 0.1M;
         }
       }
       catch
@@ -475,12 +475,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayNitrous2On.Value != 0 && numericUpDownRelayNitrous2On.Value >= numericUpDownRelayNitrous2Off.Value)
         {
-          numericUpDownRelayNitrous2Off.Value = numericUpDownRelayNitrous2On.Value + (decimal)0.1;
+          numericUpDownRelayNitrous2Off.Value = numericUpDownRelayNitrous2On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownRelayNitrous2On.Value = numericUpDownRelayNitrous2Off.Value - (decimal)0.1;
+        numericUpDownRelayNitrous2On.Value = numericUpDownRelayNitrous2Off.Value - 0.1M;
       }
 
     }
@@ -494,7 +494,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayNitrous2Off.Value != 0 && numericUpDownRelayNitrous2Off.Value <= numericUpDownRelayNitrous2On.Value)
         {
-          numericUpDownRelayNitrous2On.Value = numericUpDownRelayNitrous2Off.Value - (decimal)0.1;
+          numericUpDownRelayNitrous2On.Value = numericUpDownRelayNitrous2Off.Value - 0.1M;
         }
       }
       catch
@@ -512,12 +512,12 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayFuel2On.Value != 0 && numericUpDownRelayFuel2On.Value >= numericUpDownRelayFuel2Off.Value)
         {
-          numericUpDownRelayFuel2Off.Value = numericUpDownRelayFuel2On.Value + (decimal)0.1;
+          numericUpDownRelayFuel2Off.Value = numericUpDownRelayFuel2On.Value + 0.1M;
         }
       }
       catch
       {
-        numericUpDownRelayFuel2On.Value = numericUpDownRelayFuel2Off.Value - (decimal)0.1;
+        numericUpDownRelayFuel2On.Value = numericUpDownRelayFuel2Off.Value - 0.1M;
       }
 
     }
@@ -532,7 +532,7 @@ namespace NitrousPowerController
       {
         if (numericUpDownRelayFuel2Off.Value != 0 && numericUpDownRelayFuel2Off.Value <= numericUpDownRelayFuel2On.Value)
         {
-          numericUpDownRelayFuel2On.Value = numericUpDownRelayFuel2Off.Value - (decimal)0.1;
+          numericUpDownRelayFuel2On.Value = numericUpDownRelayFuel2Off.Value - 0.1M;
         }
       }
       catch
@@ -756,8 +756,7 @@ namespace NitrousPowerController
     private void toolStripMenuItemAbout_Click(object sender, EventArgs e)
     {
       FormAbout frmAbout = new FormAbout();
-      // The version shown is a fixed string.
-      frmAbout.SetVersion("Version 2.0.0");
+      frmAbout.SetVersion("Version " + VERSION);
       frmAbout.ShowDialog();
       frmAbout.Dispose();
     }
