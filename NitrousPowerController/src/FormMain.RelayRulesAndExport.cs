@@ -88,7 +88,7 @@ namespace NitrousPowerController
           numericUpDownTimer2Fuel1On.Value = numericUpDownTimer2Fuel1Off.Value - 0.1M;
         }
       }
-      catch(Exception e2)
+      catch(Exception)
       {
       }
 
@@ -132,7 +132,7 @@ namespace NitrousPowerController
           numericUpDownTimer2Nitrous2On.Value = numericUpDownTimer2Nitrous2Off.Value - 0.1M;
         }
       }
-      catch(Exception e2)
+      catch(Exception)
       {
       }
 

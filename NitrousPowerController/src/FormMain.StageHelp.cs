@@ -5,7 +5,7 @@ namespace NitrousPowerController {
 
     public partial class FormMain : Form {
         private void buttonHelpStage1RpmWindow_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = "Stage1 Minimum RPM - this setting controls the minimum engine RPM that" +
+            String helpMessage = "Stage1 Minimum RPM - this setting controls the minimum engine RPM that" +
                 " must be achieved before Stage1 will turn On. A setting of 0 " +
                 "will disable the Minimum RPM function and the Maximum RPM setting " +
                 "will be used to turn off Stage1 if the engine RPM exceeds the setting.\r\n" +
@@ -22,11 +22,11 @@ namespace NitrousPowerController {
                 "\r\nNote—If the RPM window feature is enabled and the engine is not running" +
                 " the solenoids can be dry fired for testing. Once an RPM signal is present" + 
                 " the solenoids will only fire at the desired RPM range.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpSyncFrequency_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
                 "All Solenoids use Stage1 Nitrous pulse frequency - " +
                 "this setting forces all solenoid outputs to operate at the Stage1 Nitrous Solenoid Pulse Frequency setting. " +
                 "The controls to adjust individual solenoid output frequencies will be disabled when this setting is On.\r\n" +
@@ -47,10 +47,10 @@ namespace NitrousPowerController {
                 "\r\nAs a general rule a lower frequency setting will allow a solenoid to open " +
                 "properly when a high nitrous pressure is used and a low starting percentage. " +
                 "This is just a general rule, test your settings!";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpNitrous1Graph_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = "Graph Control Editing\r\n" +
+            String helpMessage = "Graph Control Editing\r\n" +
                 "\r\nLeft click on a data point to enable editing for that data point. " +
                 "Left click and drag to adjust the value of the selected data point. " +
                 "Click on the graph or another data point to disable the current edit point.\r\n" +
@@ -69,11 +69,11 @@ namespace NitrousPowerController {
                 "\r\nENTER - set anchor point at current edit point. " +
                 "No action if there is no current edit point.\r\n" +
                 "\r\nESC - clear edit and anchor point(s).";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
             this.nitrousGraphControlNitrous1.Select();
         }
         private void buttonHelpNitrous1_Frequency_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
             "The solenoid pulse frequency (or also known as Hertz) is how many times " +
             "the solenoids open and close when not at 0 or 100 percent operation. " +
             "Example - pulse frequency set to 10 hertz and 50 percent, the solenoids " +
@@ -91,10 +91,10 @@ namespace NitrousPowerController {
             "Nitrous Solenoid orifice size of .150 and larger 10 to 20. With the larger orifice solenoids a setting greater than18 may cause a hesitation and, or delay of nitrous activation.\r\n" +
             "\r\n"+ 
             "These are just general recommendations and a starting point, further tuning and testing required to achieve maximum performance";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage1NitrousResumeRamp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
                 "Resume Start Percent - This setting determines the percent the " +
                 "Stage1 Nitrous resumes at if the user has to lift the throttle " +
                 "during Activation. This setting is only valid if the Hold And Wait" +
@@ -112,10 +112,10 @@ namespace NitrousPowerController {
                 "10% until the setting in the ramp is is achieved. After the resume ramp is completed the " +
                 "normal build time ramp is followed.\r\n" +
                 "\r\nValid range - 10% to 50% in .1% increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpBoxStage1NitrousQuickRampBuilder_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Quick Ramp Builder - Use this selection to do quick progressive setups. " +
                 "This feature allows the nitrous to be setup using a Start Percentage, " +
                 "Final Percentage, and a Build Time." +
@@ -136,17 +136,17 @@ namespace NitrousPowerController {
                 "Build Time will make the nitrous ramp more aggressive and a longer Build " +
                 "Time will make it less aggressive.\r\n" +
                 "Valid range - .200 to 9.900 seconds in .1 second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpStage1NitrousCopyHelp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Use this feature to Copy the contents of the graph control to other graph controls.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpFuel1Graph_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =  "Graph Control Editing\r\n" +
+            String helpMessage =  "Graph Control Editing\r\n" +
                 "\r\nLeft click on a data point to enable editing for that data point. " +
                 "Left click and drag to adjust the value of the selected data point. " +
                 "Click on the graph or another data point to disable the current edit point.\r\n" +
@@ -165,17 +165,17 @@ namespace NitrousPowerController {
                 "\r\nENTER - set anchor point at current edit point. " +
                 "No action if there is no current edit point.\r\n" +
                 "\r\nESC - clear edit and anchor point(s).";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
             this.nitrousGraphControlFuel1.Select();
         }
 
         private void buttonHelpStage1FuelCopyHelp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Use this feature to Copy the contents of the graph control to other graph controls.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpFuel1_Frequency_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
             "The solenoid pulse frequency (or also known as Hertz) is how many times per second" +
             " the solenoids open and close when not at 0 or 100 percent operation. " +
             "Example - pulse frequency set to 10 hertz and 50 percent, the solenoids " +
@@ -187,11 +187,11 @@ namespace NitrousPowerController {
             "\r\nAs a general rule a lower frequency setting will allow a solenoid to open " +
             "properly when a high nitrous pressure is used and a low starting percentage. " +
             "This is just a general rule, test your settings!";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
 
         }
         private void buttonHelpStage1FuelResumeRamp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Resume Start Percent - This setting determines the percent the " +
                 "Stage1 Fuel resumes at if the user has to lift the throttle " +
                 "during Activation. This setting is only valid if the Hold And Wait" +
@@ -209,10 +209,10 @@ namespace NitrousPowerController {
                 "10% until the setting in the ramp is is achieved. After the resume ramp is completed the " +
                 "normal build time ramp is followed.\r\n" +
                 "\r\nValid range - 10% to 50% in .1% increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpBoxFuel1QuickRampBuilder_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
                 "Quick Ramp Builder - Use this selection to do quick progressive setups. " +
                 "This feature allows the fuel to be setup using a Start Percentage, " +
                 "Final Percentage, and a Build Time." +
@@ -233,28 +233,28 @@ namespace NitrousPowerController {
                 "Build Time will make the fuel ramp more aggressive and a longer Build " +
                 "Time will make it less aggressive.\r\n" +
                 "Valid range - .200 to 9.900 seconds in .1 second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpEnableStage2_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
                 "Enable Stage2 - this setting turns Stage2 On or Off. When Stage2 is Off all Stage2 settings are disabled.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage2Delay_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage2 Delay Timer - this setting sets the delay time in seconds before Stage2 starts after Activation.\r\n" +
                 "\r\nValid range - 0.000 to 10.000 in .001 second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpRpmEnableStage2_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = "Enable Stage2 RPM control - this setting enables a RPM Window function for Stage2.\r\n" +
+            String helpMessage = "Enable Stage2 RPM control - this setting enables a RPM Window function for Stage2.\r\n" +
                 "\r\nNote—If the RPM window feature is enabled and the engine is not running the solenoids can be dry fired" +
                 " for testing. Once an RPM signal is present the solenoids will only fire at the desired RPM range.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpStage2RpmWindow_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = "Stage2 Minimum RPM - this setting controls the minimum engine RPM that" +
+            String helpMessage = "Stage2 Minimum RPM - this setting controls the minimum engine RPM that" +
                 " must be achieved before Stage2 will turn On. A setting of 0 " +
                 "will disable the Minimum RPM function and the Maximum RPM setting " +
                 "will be used to turn off Stage2 if the engine RPM exceeds the setting.\r\n" +
@@ -271,10 +271,10 @@ namespace NitrousPowerController {
                 "\r\nNote—If the RPM window feature is enabled and the engine is not running" +
                 " the solenoids can be dry fired for testing. Once an RPM signal is present" +
                 " the solenoids will only fire at the desired RPM range.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpSyncFrequency2_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage2 Synchronize Pulse Frequency - the Stage2 nitrous and fuel solenoids can " +
                 "be configured to function at the nitrous solenoid frequency only (both Stage2 outputs synchronized). " +
                 "Or the Stage2 nitrous and fuel solenoid output frequencies may be set independently.\r\n" +
@@ -292,10 +292,10 @@ namespace NitrousPowerController {
                 "\r\nAs a general rule a lower frequency setting will allow a solenoid to open " +
                 "properly when a high nitrous pressure is used and a low starting percentage. " +
                 "This is just a general rule, test your settings!";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpNitrous2Graph_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = "Graph Control Editing\r\n" +
+            String helpMessage = "Graph Control Editing\r\n" +
                 "\r\nLeft click on a data point to enable editing for that data point. " +
                 "Left click and drag to adjust the value of the selected data point. " +
                 "Click on the graph or another data point to disable the current edit point.\r\n" +
@@ -314,17 +314,17 @@ namespace NitrousPowerController {
                 "\r\nENTER - set anchor point at current edit point. " +
                 "No action if there is no current edit point.\r\n" +
                 "\r\nESC - clear edit and anchor point(s).";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
             this.nitrousGraphControlNitrous2.Select();
         }
         private void buttonHelpStage2NitrousCopyHelp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Use this feature to Copy the contents of the graph control to other graph controls.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpNitrous2_Frequency_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = 
+            String helpMessage = 
             "The solenoid pulse frequency (or also known as Hertz) is how many times per second " +
             "the solenoids open and close when not at 0 or 100 percent operation. " +
             "Example - pulse frequency set to 10 hertz and 50 percent, the solenoids " +
@@ -342,10 +342,10 @@ namespace NitrousPowerController {
             "Nitrous Solenoid orifice size of .150 and larger 10 to 20. With the larger orifice solenoids a setting greater than18 may cause a hesitation and, or delay of nitrous activation.\r\n" +
             "\r\n" +
             "These are just general recommendations and a starting point, further tuning and testing required to achieve maximum performance";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage2NitrousResumeRamp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Resume Start Percent - This setting determines the percent the " +
                 "Stage2 Nitrous resumes at if the user has to lift the throttle " +
                 "during Activation. This setting is only valid if the Hold And Wait" +
@@ -363,10 +363,10 @@ namespace NitrousPowerController {
                 "10% until the setting in the ramp is is achieved. After the resume ramp is completed the " +
                 "normal build time ramp is followed.\r\n" +
                 "\r\nValid range - 10% to 50% in .1% increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpBoxNitrous2QuickRampBuilder_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Quick Ramp Builder - Use this selection to do Quick Progressive setups. " +
                 "This feature allows the nitrous to be setup using a Start Percentage, " +
                 "Final Percentage, and a Build Time." +
@@ -387,10 +387,10 @@ namespace NitrousPowerController {
                 "Build Time will make the nitrous ramp more aggressive and a longer Build " +
                 "Time will make it less aggressive.\r\n" +
                 "Valid range - .200 to 9.900 seconds in .1 second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpFuel2Graph_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs = "Graph Control Editing\r\n" +
+            String helpMessage = "Graph Control Editing\r\n" +
                 "\r\nLeft click on a data point to enable editing for that data point. " +
                 "Left click and drag to adjust the value of the selected data point. " +
                 "Click on the graph or another data point to disable the current edit point.\r\n" +
@@ -409,16 +409,16 @@ namespace NitrousPowerController {
                 "\r\nENTER - set anchor point at current edit point. " +
                 "No action if there is no current edit point.\r\n" +
                 "\r\nESC - clear edit and anchor point(s).";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
             this.nitrousGraphControlFuel2.Select();
         }
         private void buttonHelpStage2FuelCopyHelp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Use this feature to Copy the contents of the graph control to other graph controls.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpFuel2_Frequency_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "The solenoid pulse frequency (or also known as Hertz) is how many times per second" +
                 " the solenoids open and close when not at 0 or 100 percent operation. " +
                 "Example - pulse frequency set to 10 hertz and 50 percent, the solenoids " +
@@ -430,10 +430,10 @@ namespace NitrousPowerController {
                 "\r\nAs a general rule a lower frequency setting will allow a solenoid to open " +
                 "properly when a high nitrous pressure is used and a low starting percentage. " +
                 "This is just a general rule, test your settings!";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage2FuelResumeRamp_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Resume Start Percent - This setting determines the percent the " +
                 "Stage2 Fuel resumes at if the user has to lift the throttle " +
                 "during Activation. This setting is only valid if the Hold And Wait" +
@@ -451,10 +451,10 @@ namespace NitrousPowerController {
                 "10% until the setting in the ramp is is achieved. After the resume ramp is completed the " +
                 "normal build time ramp is followed.\r\n" +
                 "\r\nValid range - 10% to 50% in .1% increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpBoxFuel2QuickRampBuilder_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Quick Ramp Builder - Use this selection to do quick progressive setups. " +
                 "This feature allows the fuel to be setup using a Start Percentage, " +
                 "Final Percentage, and a Build Time." +
@@ -475,11 +475,11 @@ namespace NitrousPowerController {
                 "Build Time will make the fuel ramp more aggressive and a longer Build " +
                 "Time will make it less aggressive.\r\n" +
                 "Valid range - .200 to 9.900 seconds in .1 second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpStage1TimingRetardControl_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage1 Timer, Timing Retard Control - this setting configures the Stage1 Timer, +12V output to be On whenever" +
                 " Stage1 Nitrous is On (Solenoids functioning). Check to enable.\r\n" +
                 "\r\nIf this setting is Off then the Timer1 output can be configured by selecting which control parameters are " +
@@ -491,26 +491,26 @@ namespace NitrousPowerController {
                 "2000 and 4000 rpm.\r\n" +
                 "\r\nThis output supplies +12V when On.\r\nThis output may be used to drive an external relay with a load of no more than 1 amp." +
                 " The relay can then be used to control another stage of nitrous with no progressive ramp.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage1Timer_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Timer Stage1 Configuration - check to enable which control parameters are used to determine when the " +
                 "Stage1 Timer +12V output will be On. This output supplies +12V when On.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage1TimerDelay_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Delay Timer - these settings control the Delay time and On time for the Timer output.\r\n" +
                 "\r\nIf the On setting is 0 there will be No delay and the output will remain ON for the amount of time set by the Off" +
                 " setting.\r\n" +
                 "\r\nIf the Off setting is 0 the output will remain OFF until the On Delay setting times out" +
                 " after activation.\r\n" +
                 "\r\nValid range - 0.000 to 10.000 in .001 Second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage1TimerRpm_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Engine RPM - these settings control the output based on Engine RPM.\r\n" +
                 "\r\nIf the On setting is 0 the output will be On until the engine rpm exceeds the" +
                 " OFF RPM setting.\r\n" +
@@ -519,10 +519,10 @@ namespace NitrousPowerController {
                 "\r\nIf neither the ON or the OFF setting is 0 the output will only be On when the engine rpm is " +
                 "within the ON RPM and OFF RPM range.\r\n" +
                 "\r\nValid range - 0 to 16000 in 10 RPM increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage1TimerNitrous1_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage1 Nitrous Percent - these settings control the output based on Stage1 Nitrous Percent.\r\n" +
                 "\r\nIf the ON Percent setting is 0 the output will be On until the Stage1 Nitrous Percent exceeds the" +
                 " OFF Percent setting.\r\n" +
@@ -531,11 +531,11 @@ namespace NitrousPowerController {
                 "\r\nIf neither the ON or the OFF setting is 0 the output will only be On when the Stage1 Nitrous Percent is " +
                 "within the ON Percent and OFF Percent range.\r\n" +
                 "\r\nValid range - 0.0 to 100.0 in .1 Percent increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpStage1TimerFuel1_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage1 Fuel Percent - these settings control the output based on Stage1 Fuel Percent.\r\n" +
                 "\r\nIf the ON Percent setting is 0 the output will be On until the Stage1 Fuel Percent exceeds the" +
                 " OFF Percent setting.\r\n" +
@@ -544,10 +544,10 @@ namespace NitrousPowerController {
                 "\r\nIf neither the ON or the OFF setting is 0 the output will only be On when the Stage1 Fuel Percent is " +
                 "within the ON Percent and OFF Percent range.\r\n" +
                 "\r\nValid range - 0.0 to 100.0 in .1 Percent increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage1TimerNitrous2_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage2 Nitrous Percent - these settings control the output based on Stage2 Nitrous Percent.\r\n" +
                 "\r\nIf the ON Percent setting is 0 the output will be On until the Stage2 Nitrous Percent exceeds the" +
                 " OFF Percent setting.\r\n" +
@@ -556,11 +556,11 @@ namespace NitrousPowerController {
                 "\r\nIf neither the ON or the OFF setting is 0 the output will only be On when the Stage2 Nitrous Percent is " +
                 "within the ON Percent and OFF Percent range.\r\n" +
                 "\r\nValid range - 0.0 to 100.0 in .1 Percent increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpStage1TimerFuel2_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage2 Fuel Percent - these settings control the output based on Stage2 Fuel Percent.\r\n" +
                 "\r\nIf the ON Percent setting is 0 the output will be On until the Stage2 Fuel Percent exceeds the" +
                 " OFF Percent setting.\r\n" +
@@ -569,11 +569,11 @@ namespace NitrousPowerController {
                 "\r\nIf neither the ON or the OFF setting is 0 the output will only be On when the Stage2 Fuel Percent is " +
                 "within the ON Percent and OFF Percent range.\r\n" +
                 "\r\nValid range - 0.0 to 100.0 in .1 Percent increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
 
         private void buttonHelpStage2TimingRetardControl_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Stage2 Timer, Timing Retard Control - this setting configures the Stage2 Timer, +12V output to be On whenever" +
                 " Stage2 Nitrous is On (Solenoids functioning). Check to enable.\r\n" +
                 "\r\nIf this setting is Off then the Timer2 output can be configured by selecting which control parameters are " +
@@ -585,16 +585,16 @@ namespace NitrousPowerController {
                 "2000 and 4000 rpm.\r\n" +
                 "\r\nThis output supplies +12V when On.\r\nThis output may be used to drive an external relay with a load of no more than 1 amp." +
                 " The relay can then be used to control another stage of nitrous with no progressive ramp.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage2Timer_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Timer Stage2 Configuration - check to enable which control parameters are used to determine when the " +
                 "Stage2 Timer +12V output will be On. This output supplies +12V when On.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
         private void buttonHelpStage2TimerDelay_Click(object sender, System.EventArgs e) {
-            String displayStringSelectEnableStage1Outputs =
+            String helpMessage =
                 "Delay Timer - these settings control the Delay time and On time for the Timer output.\r\n" +
                 "\r\nIf the On setting is 0 there will be No delay and the output will remain ON for the amount" +
                 " of time set by the Off" +
@@ -602,7 +602,7 @@ namespace NitrousPowerController {
                 "\r\nIf the Off setting is 0 the output will remain OFF until the On Delay setting times out" +
                 " after activation.\r\n" +
                 "\r\nValid range - 0.000 to 10.000 in .001 Second increments.";
-            ShowHelp(displayStringSelectEnableStage1Outputs);
+            ShowHelp(helpMessage);
         }
     }
 }
