@@ -991,8 +991,7 @@ namespace NitrousPowerController
             toolStripStatusLabelUsbState.Text = "NPC-2006 Controller Not Connected";
             // Only the label prefix is kept, and the version number is blanked until the next
             // connection reports it.
-            string stringFirmwareVersion = "Controller Firmware Version = ";
-            toolStripStatusLabelFirmwareVersion.Text = stringFirmwareVersion;
+            toolStripStatusLabelFirmwareVersion.Text = "Controller Firmware Version = ";
             usbDeviceAccess.ResetDeviceAccess();
             toolStripProgressBarUsb.Value = 0;
         }

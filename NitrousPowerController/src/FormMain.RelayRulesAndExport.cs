@@ -616,18 +616,14 @@ namespace NitrousPowerController
 
         SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
-        string tempPath;
-
-        tempPath = pathCsvFiles;
-
         // Creates the starting folder if it is missing; a failure here also ends in the error
         // message.
-        if ((System.IO.Directory.Exists(tempPath)) == false)
+        if ((System.IO.Directory.Exists(pathCsvFiles)) == false)
         {
-         Directory.CreateDirectory(tempPath);
+         Directory.CreateDirectory(pathCsvFiles);
         }
 
-        saveFileDialog1.InitialDirectory = tempPath;
+        saveFileDialog1.InitialDirectory = pathCsvFiles;
         saveFileDialog1.Filter = "CSV Data file (*.csv)|*.csv|All files (*.*)|*.*";
         saveFileDialog1.FilterIndex = 1;
         // RestoreDirectory puts the process's current directory back to its prior value after the

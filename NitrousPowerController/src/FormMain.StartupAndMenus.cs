@@ -86,9 +86,7 @@ namespace NitrousPowerController
 
         void usbDeviceAccess_OnImageNameArrived(object o, ObveLia.ImageNameArgs args)
         {
-            string stringFirmwareVersion = "Controller Firmware Version = " + args.ImageName;
-
-            this.toolStripStatusLabelFirmwareVersion.Text = stringFirmwareVersion;
+            this.toolStripStatusLabelFirmwareVersion.Text = "Controller Firmware Version = " + args.ImageName;
         }
 
         void usbDeviceAccess_OnProgressBarPositionChanged(object o, ObveLia.ProgressBarPositionArgs args)
@@ -189,8 +187,7 @@ namespace NitrousPowerController
                 this.toolStripMenuItemLoadLastFile.Checked = npcConfig.BoolLoadPreviousSetup;
                 if (this.toolStripMenuItemLoadLastFile.Checked)
                 {
-                    string fileName = npcConfig.StringPreviousSetupFile;
-                    this.setupData.LoadPreviousSetupFromFile(fileName);
+                    this.setupData.LoadPreviousSetupFromFile(npcConfig.StringPreviousSetupFile);
                 }
                 
                 // Get custom chart config data...
