@@ -184,9 +184,14 @@ namespace NitrousPowerController.Tests
 
         public void Dispose()
         {
-            if (!Form.IsDisposed)
-                Form.BeginInvoke(new Action(Form.Close));
-            Assert.True(thread.Join(60000), "the program did not close; it showed: " + string.Join(" | ", Shown));
+            // A close that arrives while a dialog is still closing can be lost, so it is asked again.
+            for (int tries = 0; tries < 12 && thread.IsAlive; tries++)
+            {
+                if (!Form.IsDisposed)
+                    Form.BeginInvoke(new Action(Form.Close));
+                thread.Join(5000);
+            }
+            Assert.False(thread.IsAlive, "the program did not close; it showed: " + string.Join(" | ", Shown));
             Npc2006Controller.Attached = null;
         }
     }
