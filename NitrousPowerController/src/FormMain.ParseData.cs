@@ -52,7 +52,7 @@ namespace NitrousPowerController
                 int offset = 0;
                 // Set only when the user agrees to turn on Stage2 for an older setup. It is
                 // checked at the end, where it makes the stored Stage2 flag be treated as 1.
-                bool addStageReset = false;
+                bool addStage2 = false;
 
                 // The update request is handled before any parsing, so arr is not read on this
                 // path.
@@ -106,7 +106,7 @@ namespace NitrousPowerController
                         // The checkbox is set now and set again at the end, because the final
                         // Stage2 branch checks it as well.
                         checkBoxEnableStage2.Checked = true;
-                        addStageReset = true;
+                        addStage2 = true;
                     }
                 }
                 // MainTimer
@@ -711,7 +711,7 @@ namespace NitrousPowerController
                 offset += 2;
 
                 // This branch runs when the user answered Yes to the earlier prompt.
-                if(addStageReset == true)
+                if(addStage2 == true)
                 {
                     // The Stage2 byte is overwritten in the caller's array, so anyone holding arr
                     // afterwards sees 1 there. The offset still advances, so the cursor stays
